@@ -1,0 +1,11 @@
+namespace BRARENIA.Entities
+{
+	[System.Serializable]
+	[System.CLSCompliant(true)]
+	public class CustomFieldGroup : CustomFieldGroupBase
+	{
+		public CustomFieldGroup()
+		{
+		}
+	}
+}

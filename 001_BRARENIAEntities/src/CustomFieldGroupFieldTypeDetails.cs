@@ -1,0 +1,42 @@
+#region Using
+
+using System;
+using System.Data;
+using System.Security.Permissions;
+using CommonLib.Entities;
+using Microsoft.Practices.EnterpriseLibrary.Caching;
+using Microsoft.Practices.EnterpriseLibrary.Caching.Expirations;
+
+#endregion
+namespace BRARENIA.Entities {
+	public delegate void CustomFieldGroupFieldTypeEventHandler(object sender, CustomFieldGroupFieldTypeEventArgs e);
+	#region CustomFieldGroupFieldTypeColumn Enum
+
+	/// <summary>
+	/// A public enum containing all the database columns for the CustomFieldGroupFieldType table. 
+	/// The name of each enum field corresponds to the actual column name.
+	/// </summary>
+	[Serializable]
+	public enum CustomFieldGroupFieldTypeColumn {
+		/// <summary>
+		/// Enum of the ID column.
+		/// </summary>
+		[ColumnEnum("ID", typeof(Int32), DbType.Int32, true, true, false)]
+		[EnumTextValue("ID")]
+		ID = 1, 
+		/// <summary>
+		/// Enum of the CustomFieldGroupFieldType column.
+		/// </summary>
+		[ColumnEnum("CustomFieldGroupFieldType", typeof(string), DbType.AnsiString, false, false, false, 200)]
+		[EnumTextValue("CustomFieldGroupFieldType")]
+		CustomFieldGroupFieldType = 2, 
+		/// <summary>
+		/// Enum of the DateCreated column.
+		/// </summary>
+		[ColumnEnum("DateCreated", typeof(DateTime), DbType.DateTime, false, false, false)]
+		[EnumTextValue("DateCreated")]
+		DateCreated = 3 
+
+	}
+	#endregion
+}

@@ -1,0 +1,8 @@
+namespace BRARENIA.Entities
+{
+    #region delegate definition
+
+    public delegate void CustomFilterEventHandler(object sender, CustomFilterEventArgs e);
+    #endregion
+    
+}

@@ -1,0 +1,28 @@
+#region Using Directives
+
+using System;
+using BRARENIA.Entities;
+using BRARENIA.Exceptions;
+    
+#endregion
+
+namespace BRARENIA.Entities
+{
+	/// <summary>
+	/// Represents a DepreciateSparePart object.
+	/// Inherits from DepreciateSparePartBase.
+	/// </summary>
+	[CLSCompliant(true)]
+	[Serializable()]
+	public class DepreciateSparePart : DepreciateSparePartBase
+	{
+		#region Constructors
+
+		/// <summary>
+		/// Constructor DepreciateSparePart
+		/// </summary>
+		public DepreciateSparePart	() : base() {}
+
+		#endregion Constructors
+	}
+}

@@ -1,0 +1,6 @@
+namespace BRARENIA.Entities
+{
+    public partial class FaultTypeFaultCauseGroup : FaultTypeFaultCauseGroupBase
+    {
+    }
+}

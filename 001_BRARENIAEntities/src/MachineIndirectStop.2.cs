@@ -1,0 +1,21 @@
+using System;
+
+namespace BRARENIA.Entities
+{
+	/// <summary>
+	/// Represents a row in the dbo.MachineIndirectStop table in the BrareNiaProduction database.
+	/// </summary>
+	[Serializable]
+	[System.CLSCompliant(true)]
+	public class MachineIndirectStop : MachineIndirectStopBase
+	{	
+		/// <summary>
+		/// Initializes a new instance of the <see cref="MachineIndirectStop"/> class.
+		/// </summary>
+		public MachineIndirectStop()
+		{
+			// Empty constructor for XmlSerialization
+		}
+		
+	} // End Class
+} // End Namespace

@@ -1,0 +1,81 @@
+#region Using Directives
+
+#endregion
+
+namespace BRARENIA.Entities
+{
+	/// <summary>
+	/// Entity Comparer class
+	/// </summary>
+	public class MachineIndirectStopComparer : System.Collections.Generic.IComparer<MachineIndirectStop>
+	{
+		/// <summary>
+		/// Current comparison column.
+		/// </summary>
+		private MachineIndirectStopColumn whichComparison;
+		
+		/// <summary>
+		/// Initializes a new instance of the MachineIndirectStopComparer class.
+		/// </summary>
+		public MachineIndirectStopComparer()
+		{
+		}
+
+		/// <summary>
+		/// Initializes a new instance of the MachineIndirectStopComparer class.
+		/// </summary>
+		public MachineIndirectStopComparer(MachineIndirectStopColumn column)
+		{
+			this.whichComparison = column;
+		}
+		
+		#region IComparer<MachineIndirectStop> Members
+
+		/// <summary>
+		///  Determines whether the specified objects are equal.
+		/// </summary>
+		/// <param name="a">The first object of type MachineIndirectStop to compare.</param>
+		/// <param name="b">The second object of type MachineIndirectStop to compare.</param>
+		/// <returns>true if the specified objects are equal; otherwise, false.</returns>
+		public bool Equals(MachineIndirectStop a, MachineIndirectStop b)
+		{
+			return (this.Compare(a, b) == 0);
+		}
+
+		/// <summary>
+		/// Computes the hash code for the specified object.
+		/// </summary>
+		/// <param name="entity">The object of type MachineIndirectStop for which a hash code is to be returned.</param>
+		/// <returns>A hash code for the specified object.</returns>
+		public int GetHashCode(MachineIndirectStop entity)
+		{
+			return entity.GetHashCode();
+		}
+		
+		/// <summary>
+		/// Compares two objects and returns a value indicating whether one is less than, equal to, or greater than the other.
+		/// </summary>
+		/// <param name="a">The first object to compare.</param>
+		/// <param name="b">The second object to compare.</param>
+		/// <returns>Value Condition Less than zero <paramref name="a"/> is less than <paramref name="b"/>.  Zero <paramref name="a"/> equals <paramref name="b"/>. Greater than zero <paramref name="a"/> is greater than <paramref name="b"/></returns>
+		public int Compare(MachineIndirectStop a, MachineIndirectStop b)
+		{
+			EntityPropertyComparer epc = new EntityPropertyComparer(this.whichComparison.ToString());
+			return epc.Compare(a, b);
+		}
+		#endregion
+		
+		/// <summary>
+		///  Gets or sets which column to do comparisons on.
+		/// </summary>
+		/// <value>Property value can be one of three values listed in the <see cref="MachineIndirectStopColumn"/> enumeration.</value>
+		public MachineIndirectStopColumn WhichComparison
+		{
+			get { return this.whichComparison; }
+			set { this.whichComparison = value; }
+		}
+		
+	} // End Class
+
+	
+} // End Namespace

@@ -1,0 +1,9 @@
+using System;
+
+namespace BRARENIA.Entities
+{
+	#region MachineTypeEventArgs
+	// Define the EventHandler delegate.
+	public delegate void MachineTypeEventHandler(object sender, MachineTypeEventArgs e);
+	#endregion MachineTypeEventArgs
+} // end namespace

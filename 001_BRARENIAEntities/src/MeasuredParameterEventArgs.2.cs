@@ -1,0 +1,9 @@
+using System;
+
+namespace BRARENIA.Entities
+{
+	#region MeasuredParameterEventArgs
+	// Define the EventHandler delegate.
+	public delegate void MeasuredParameterEventHandler(object sender, MeasuredParameterEventArgs e);
+	#endregion MeasuredParameterEventArgs
+} // end namespace

@@ -1,0 +1,9 @@
+using System;
+
+namespace BRARENIA.Entities
+{
+	#region MeasuredParameterUnitEventArgs
+	// Define the EventHandler delegate.
+	public delegate void MeasuredParameterUnitEventHandler(object sender, MeasuredParameterUnitEventArgs e);
+	#endregion MeasuredParameterUnitEventArgs
+} // end namespace

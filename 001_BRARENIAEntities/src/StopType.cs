@@ -1,0 +1,19 @@
+#region
+
+using System;
+using Microsoft.Practices.EnterpriseLibrary.Caching;
+using Microsoft.Practices.ObjectBuilder;
+
+#endregion
+
+namespace BRARENIA.Entities
+{
+    /// <summary>
+    /// An object representation of the 'StopType' table. [No description found]
+    /// </summary>
+    [Serializable]
+    [System.CLSCompliant(true)]
+    public class StopType : StopTypeBase
+    {
+    }
+}
