@@ -271,7 +271,7 @@ namespace BRARENIA.Entities
 		/// <remarks>		
 		/// The is an 32 bit signed integer.
 		/// </remarks>
-		[Bindable]
+		[Bindable(true)]
 		[DataObjectField(true, true, false)]
 		[ReadOnly(false)]
 		[Description(@"")]
@@ -314,7 +314,7 @@ namespace BRARENIA.Entities
 		/// <remarks>		
 		/// The max length is 100.
 		/// </remarks>
-		[Bindable]
+		[Bindable(true)]
 		[DataObjectField(false, false, true, 100)]
 		[Description(@"")]
 		public virtual string LanguageName
@@ -349,7 +349,7 @@ namespace BRARENIA.Entities
 		/// <remarks>		
 		/// The max length is 50.
 		/// </remarks>
-		[Bindable]
+		[Bindable(true)]
 		[DataObjectField(false, false, true, 50)]
 		[Description(@"")]
 		public virtual string CultureInfo
@@ -384,7 +384,7 @@ namespace BRARENIA.Entities
 		/// <remarks>		
 		/// The is an 8 bit value that is either true or false.
 		/// </remarks>
-		[Bindable]
+		[Bindable(true)]
 		[DataObjectField(false, false, false)]
 		[Description(@"")]
 		public virtual bool ApplicationDefault
@@ -419,7 +419,7 @@ namespace BRARENIA.Entities
 		/// <remarks>		
 		/// The is an 32 bit signed integer.
 		/// </remarks>
-		[Bindable]
+		[Bindable(true)]
 		[DataObjectField(false, false, false)]
 		[Description(@"")]
 		public virtual int BaseLanguageId
@@ -485,7 +485,7 @@ namespace BRARENIA.Entities
 		/// <remarks>A container is returned holding all the rows in the db table LanguageStringTranslation.
 		/// represented by this collection.
 		/// </remarks>
-		[Bindable]
+		[Bindable(true)]
 		public TList<LanguageStringTranslation> LanguageStringTranslationCollection
 		{
 			// The data object creates the list on first read, so this getter never returns null

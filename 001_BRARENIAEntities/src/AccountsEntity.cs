@@ -6,7 +6,6 @@
 
 using System;
 using System.ComponentModel;
-using BRARENIA.Data;
 
 #endregion
 

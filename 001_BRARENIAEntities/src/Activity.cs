@@ -39,7 +39,7 @@ namespace BRARENIA.Entities
 		private System.Nullable<System.Boolean> _ActivityMandatoryCleanupFlag;
 
 	[Description("")]
-	[Bindable]
+	[Bindable(true)]
 	[DataObjectField(false, false, false)]
 	public System.Nullable<System.Int32> ActivitySelectedPriorityID
 	{
@@ -51,7 +51,7 @@ namespace BRARENIA.Entities
 	///  Whether or not cleanup needs to be done.
 	/// </summary>
 	[Description("")]
-	[Bindable]
+	[Bindable(true)]
 	[DataObjectField(false, false, true)]
 	public System.Nullable<System.Boolean> ActivityMandatoryCleanupFlag
 	{
@@ -64,7 +64,7 @@ namespace BRARENIA.Entities
 	/// Only this added property is virtual, so a derived class can override the approval date.
 	/// </summary>
 	[Description("")]
-	[Bindable]
+	[Bindable(true)]
 	[DataObjectField(false, false, true)]
 	public virtual System.Nullable<System.DateTime> ActivityApprovedDate
 	{
@@ -77,7 +77,7 @@ namespace BRARENIA.Entities
 		private System.Int32 _ActivityPersonResponsible;
 
 	[Description("")]
-	[Bindable]
+	[Bindable(true)]
 	[DataObjectField(false, false, false)]
 		public System.Int32 ActivityPersonResponsible
 		{

@@ -260,7 +260,7 @@ namespace BRARENIA.Entities
 		/// Nullable property : False.
 		/// </summary>
 		/// <value>This type is convertible to the C# <see cref="System.Int32"/> Type. </value>
-		[Bindable]
+		[Bindable(true)]
         [DataObjectField(true, true, false)]
 		[Description("")]
 		[ReadOnly(false)]
@@ -293,7 +293,7 @@ namespace BRARENIA.Entities
 		/// Nullable property : True.
 		/// </summary>
 		/// <value>This type is convertible to the C# <see cref="System.Int32"/> Type. </value>
-		[Bindable]
+		[Bindable(true)]
         [DataObjectField(false, false, true)]
 		[Description("")]
 		public virtual System.Nullable<int> ActivityTaskID
@@ -324,7 +324,7 @@ namespace BRARENIA.Entities
 		/// Nullable property : True.
 		/// </summary>
 		/// <value>This type is convertible to the C# <see cref="System.DateTime"/> Type. </value>
-		[Bindable]
+		[Bindable(true)]
         [DataObjectField(false, false, true)]
 		[Description("")]
 		public virtual System.Nullable<System.DateTime> ActitivyDate
@@ -355,7 +355,7 @@ namespace BRARENIA.Entities
 		/// Nullable property : False.
 		/// </summary>
 		/// <value>This type is convertible to the C# <see cref="System.Boolean"/> Type. </value>
-		[Bindable]
+		[Bindable(true)]
         [DataObjectField(false, false, false)]
 		[Description("")]
 		public virtual bool ActivityDone
@@ -386,7 +386,7 @@ namespace BRARENIA.Entities
 		/// Nullable property : True.
 		/// </summary>
 		/// <value>This type is convertible to the C# <see cref="System.DateTime"/> Type. </value>
-		[Bindable]
+		[Bindable(true)]
         [DataObjectField(false, false, true)]
 		[Description("")]
 		public virtual System.Nullable<System.DateTime> ActivityDoneDate
@@ -417,7 +417,7 @@ namespace BRARENIA.Entities
 		/// Nullable property : False.
 		/// </summary>
 		/// <value>This type is convertible to the C# <see cref="System.Int32"/> Type. </value>
-		[Bindable]
+		[Bindable(true)]
         [DataObjectField(false, false, false)]
 		[Description("")]
 		public virtual int ActivityDoneBy
@@ -448,7 +448,7 @@ namespace BRARENIA.Entities
 		/// Nullable property : True.
 		/// </summary>
 		/// <value>This type is convertible to the C# <see cref="System.Double"/> Type. </value>
-		[Bindable]
+		[Bindable(true)]
         [DataObjectField(false, false, true)]
 		[Description("")]
 		public virtual System.Nullable<double> ActivityTimeConsumption
@@ -479,7 +479,7 @@ namespace BRARENIA.Entities
 		/// Nullable property : True.
 		/// </summary>
 		/// <value>This type is convertible to the C# <see cref="System.String"/> Type. </value>
-		[Bindable]
+		[Bindable(true)]
         [DataObjectField(false, false, true)]
 		[Description("")]
 		public virtual string ActivityNote
@@ -510,7 +510,7 @@ namespace BRARENIA.Entities
 		/// Nullable property : False.
 		/// </summary>
 		/// <value>This type is convertible to the C# <see cref="System.Boolean"/> Type. </value>
-		[Bindable]
+		[Bindable(true)]
         [DataObjectField(false, false, false)]
 		[Description("")]
 		public virtual bool ActivityFastDate
@@ -541,7 +541,7 @@ namespace BRARENIA.Entities
 		/// Nullable property : True.
 		/// </summary>
 		/// <value>This type is convertible to the C# <see cref="System.String"/> Type. </value>
-		[Bindable]
+		[Bindable(true)]
         [DataObjectField(false, false, true, 2)]
 		[Description("")]
 		public virtual string ActivityPriority
@@ -572,7 +572,7 @@ namespace BRARENIA.Entities
 		/// Nullable property : True.
 		/// </summary>
 		/// <value>This type is convertible to the C# <see cref="System.Int32"/> Type. </value>
-		[Bindable]
+		[Bindable(true)]
         [DataObjectField(false, false, true)]
 		[Description("")]
 		public virtual System.Nullable<int> ActivityMyGroupID
@@ -603,7 +603,7 @@ namespace BRARENIA.Entities
 		/// Nullable property : False.
 		/// </summary>
 		/// <value>This type is convertible to the C# <see cref="System.Int32"/> Type. </value>
-		[Bindable]
+		[Bindable(true)]
         [DataObjectField(false, false, false)]
 		[Description("")]
 		public virtual int ActivityNews
@@ -634,7 +634,7 @@ namespace BRARENIA.Entities
 		/// Nullable property : True.
 		/// </summary>
 		/// <value>This type is convertible to the C# <see cref="System.DateTime"/> Type. </value>
-		[Bindable]
+		[Bindable(true)]
         [DataObjectField(false, false, true)]
 		[Description("")]
 		public virtual System.Nullable<System.DateTime> ActivityExpectedDoneDate
@@ -665,7 +665,7 @@ namespace BRARENIA.Entities
 		/// Nullable property : False.
 		/// </summary>
 		/// <value>This type is convertible to the C# <see cref="System.Boolean"/> Type. </value>
-		[Bindable]
+		[Bindable(true)]
         [DataObjectField(false, false, false)]
 		[Description("")]
 		public virtual bool ActivityLongPredict
@@ -696,7 +696,7 @@ namespace BRARENIA.Entities
 		/// Nullable property : False.
 		/// </summary>
 		/// <value>This type is convertible to the C# <see cref="System.Int32"/> Type. </value>
-		[Bindable]
+		[Bindable(true)]
         [DataObjectField(false, false, false)]
 		[Description("")]
 		public virtual int ActivityTechnicalGroupID
@@ -727,7 +727,7 @@ namespace BRARENIA.Entities
 		/// Nullable property : False.
 		/// </summary>
 		/// <value>This type is convertible to the C# <see cref="System.Boolean"/> Type. </value>
-		[Bindable]
+		[Bindable(true)]
         [DataObjectField(false, false, false)]
 		[Description("")]
 		public virtual bool ActivityIsOtherTechGroup
@@ -758,7 +758,7 @@ namespace BRARENIA.Entities
 		/// Nullable property : False.
 		/// </summary>
 		/// <value>This type is convertible to the C# <see cref="System.Boolean"/> Type. </value>
-		[Bindable]
+		[Bindable(true)]
         [DataObjectField(false, false, false)]
 		[Description("")]
 		public virtual bool ActivityIsOtherLocation
@@ -789,7 +789,7 @@ namespace BRARENIA.Entities
 		/// Nullable property : True.
 		/// </summary>
 		/// <value>This type is convertible to the C# <see cref="System.Boolean"/> Type. </value>
-		[Bindable]
+		[Bindable(true)]
         [DataObjectField(false, false, true)]
 		[Description("")]
 		public virtual System.Nullable<bool> ActivityApproval
@@ -820,7 +820,7 @@ namespace BRARENIA.Entities
 		/// Nullable property : True.
 		/// </summary>
 		/// <value>This type is convertible to the C# <see cref="System.Boolean"/> Type. </value>
-		[Bindable]
+		[Bindable(true)]
         [DataObjectField(false, false, true)]
 		[Description("")]
 		public virtual System.Nullable<bool> ActivityApproved
@@ -851,7 +851,7 @@ namespace BRARENIA.Entities
 		/// Nullable property : True.
 		/// </summary>
 		/// <value>This type is convertible to the C# <see cref="System.Int32"/> Type. </value>
-		[Bindable]
+		[Bindable(true)]
         [DataObjectField(false, false, true)]
 		[Description("")]
 		public virtual System.Nullable<int> ActivityApprovedBy
@@ -884,7 +884,7 @@ namespace BRARENIA.Entities
 		private Task _activityTaskIDSource = null;
 		
 		[Browsable(false), XmlIgnore]
-		[Bindable]
+		[Bindable(true)]
 		public virtual Task ActivityTaskIDSource
 		{
 			get { return _activityTaskIDSource; }
@@ -897,7 +897,7 @@ namespace BRARENIA.Entities
 		private UserTechnicalGroup _activityTechnicalGroupIDSource = null;
 		
 		[Browsable(false), XmlIgnore]
-		[Bindable]
+		[Bindable(true)]
 		public virtual UserTechnicalGroup ActivityTechnicalGroupIDSource
 		{
 			get { return _activityTechnicalGroupIDSource; }
@@ -957,7 +957,7 @@ namespace BRARENIA.Entities
 		/// <summary>
 		/// Represents the collection of the PersonManHours objects for a one-to-many relationship.
 		/// </summary>
-		[Bindable]
+		[Bindable(true)]
 		public TList<PersonManHours> PersonManHoursCollection
 		{
 			get { return entityData.PersonManHoursCollection; }

@@ -4,9 +4,7 @@ using System;
 using System.Data;
 using System.Diagnostics;
 using System.Security.Permissions;
-using CommonLib.Entities;
 using Microsoft.Practices.EnterpriseLibrary.Caching;
-using Microsoft.Practices.EnterpriseLibrary.Caching.Expirations;
 
 #endregion
 namespace BRARENIA.Entities {

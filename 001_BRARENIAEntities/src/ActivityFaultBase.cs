@@ -17,7 +17,6 @@ using System.Globalization;
 using System.Xml.Serialization;
 
 using Microsoft.Practices.EnterpriseLibrary.Caching;
-using Microsoft.Practices.EnterpriseLibrary.Caching.Expirations;
 	
 #endregion
 

@@ -247,7 +247,7 @@ namespace BRARENIA.Entities
 
 		/// <value>This type is int.</value>
 		[System.ComponentModel.DataObjectField(true, true, false)]///		
-		[Bindable]
+		[Bindable(true)]
 		[System.ComponentModel.Description("")]
 		[System.ComponentModel.ReadOnly(false)]
 		public virtual int CalibrationGroupID
@@ -285,7 +285,7 @@ namespace BRARENIA.Entities
 		/// <value>This type is nvarchar.</value>
 		[System.ComponentModel.DataObjectField(false, false, false, 50)]///		
 		[System.ComponentModel.Description("")]
-		[Bindable]
+		[Bindable(true)]
 		public virtual string CalibrationGroupName
 		{
 			get
@@ -350,7 +350,7 @@ namespace BRARENIA.Entities
 		/// <summary>
 		///  Gets or sets the collection of child BRARENIA.Entities.Task objects when loaded by a Load() method or a Get() method.
 		/// </summary>
-		[BindableAttribute()]
+		[Bindable(true)]
 		public TList<BRARENIA.Entities.Task> TaskCollection
 		{
 			// The getter never returns null, because the data object creates an empty list on
@@ -362,7 +362,7 @@ namespace BRARENIA.Entities
 		/// <summary>
 		///  Gets or sets the collection of child BRARENIA.Entities.CalibrationGroupField objects when loaded by a Load() method or a Get() method.
 		/// </summary>
-		[BindableAttribute()]
+		[Bindable(true)]
 		public TList<BRARENIA.Entities.CalibrationGroupField> CalibrationGroupFieldCollection
 		{
 			get { return this.entityData.CalibrationGroupFieldCollection; }

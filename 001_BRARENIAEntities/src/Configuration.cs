@@ -2,8 +2,6 @@ using System;
 using System.Xml.Serialization;
 using BRARENIA.Entities;
 using BRARENIA.Entities.Validation;
-using BRARENIA.Entities.Exceptions;
-using BRARENIA.Configuration;
 using BRARENIA;
 
 namespace BRARENIA.Entities

@@ -195,7 +195,7 @@ namespace BRARENIA.Entities {
 		
 		#region Properties
 	
-		[Bindable()]
+		[Bindable(true)]
 		[DataObjectField(true, true, false)]
 		[Description("Column for valid inactivity time of PM5")]
 		[ReadOnly(false)]
@@ -222,7 +222,7 @@ namespace BRARENIA.Entities {
 			}
 		}	
 		
-		[Bindable()]
+		[Bindable(true)]
 		[DataObjectField(false, false, true, 60)]
 		[Description("")]
 		public virtual string LicenseOwner
@@ -247,7 +247,7 @@ namespace BRARENIA.Entities {
 			}
 		}	
 		
-		[Bindable()]
+		[Bindable(true)]
 		[DataObjectField(false, false, true, 50)]
 		[Description("")]
 		public virtual string LicenseCode
@@ -272,7 +272,7 @@ namespace BRARENIA.Entities {
 			}
 		}	
 		
-		[Bindable()]
+		[Bindable(true)]
 		[DataObjectField(false, false, true, 20)]
 		[Description("")]
 		public virtual string VersionNumber
@@ -297,7 +297,7 @@ namespace BRARENIA.Entities {
 			}
 		}	
 		
-		[Bindable()]
+		[Bindable(true)]
 		[DataObjectField(false, false, true, 60)]
 		[Description("")]
 		public virtual string ReportHeader
@@ -322,7 +322,7 @@ namespace BRARENIA.Entities {
 			}
 		}	
 		
-		[Bindable()]
+		[Bindable(true)]
 		[DataObjectField(false, false, true)]
 		[Description("")]
 		public virtual bool? MovePeriod
@@ -347,7 +347,7 @@ namespace BRARENIA.Entities {
 			}
 		}	
 		
-		[Bindable()]
+		[Bindable(true)]
 		[DataObjectField(false, false, true)]
 		[Description("")]
 		public virtual int? MovePeriodDays
@@ -372,7 +372,7 @@ namespace BRARENIA.Entities {
 			}
 		}	
 		
-		[Bindable()]
+		[Bindable(true)]
 		[DataObjectField(false, false, true)]
 		[Description("")]
 		public virtual int? MachineSorting
@@ -397,7 +397,7 @@ namespace BRARENIA.Entities {
 			}
 		}	
 		
-		[Bindable()]
+		[Bindable(true)]
 		[DataObjectField(false, false, true)]
 		[Description("")]
 		public virtual int? SparePartSorting
@@ -422,7 +422,7 @@ namespace BRARENIA.Entities {
 			}
 		}	
 		
-		[Bindable()]
+		[Bindable(true)]
 		[DataObjectField(false, false, true)]
 		[Description("")]
 		public virtual bool? CollatingOrderSet
@@ -447,7 +447,7 @@ namespace BRARENIA.Entities {
 			}
 		}	
 		
-		[Bindable()]
+		[Bindable(true)]
 		[DataObjectField(false, false, true)]
 		[Description("")]
 		public virtual string InvoiceNote
@@ -472,7 +472,7 @@ namespace BRARENIA.Entities {
 			}
 		}	
 		
-		[Bindable()]
+		[Bindable(true)]
 		[DataObjectField(false, false, true, 50)]
 		[Description("")]
 		public virtual string TaxName1
@@ -497,7 +497,7 @@ namespace BRARENIA.Entities {
 			}
 		}	
 		
-		[Bindable()]
+		[Bindable(true)]
 		[DataObjectField(false, false, true, 50)]
 		[Description("")]
 		public virtual string TaxName2
@@ -522,7 +522,7 @@ namespace BRARENIA.Entities {
 			}
 		}	
 		
-		[Bindable()]
+		[Bindable(true)]
 		[DataObjectField(false, false, true)]
 		[Description("")]
 		public virtual int? TaxPercent1
@@ -547,7 +547,7 @@ namespace BRARENIA.Entities {
 			}
 		}	
 		
-		[Bindable()]
+		[Bindable(true)]
 		[DataObjectField(false, false, true)]
 		[Description("")]
 		public virtual int? TaxPercent2
@@ -572,7 +572,7 @@ namespace BRARENIA.Entities {
 			}
 		}	
 		
-		[Bindable()]
+		[Bindable(true)]
 		[DataObjectField(false, false, true)]
 		[Description("")]
 		public virtual int? MovePeriodDaysBackwards
@@ -597,7 +597,7 @@ namespace BRARENIA.Entities {
 			}
 		}	
 		
-		[Bindable()]
+		[Bindable(true)]
 		[DataObjectField(false, false, true)]
 		[Description("")]
 		public virtual bool? ApprovePopup
@@ -622,7 +622,7 @@ namespace BRARENIA.Entities {
 			}
 		}	
 		
-		[Bindable()]
+		[Bindable(true)]
 		[DataObjectField(false, false, true, 250)]
 		[Description("")]
 		public virtual string LubricationFootnote
@@ -647,7 +647,7 @@ namespace BRARENIA.Entities {
 			}
 		}	
 		
-		[Bindable()]
+		[Bindable(true)]
 		[DataObjectField(false, false, true)]
 		[Description("")]
 		public virtual bool? PurchaseStoreUpdate
@@ -672,7 +672,7 @@ namespace BRARENIA.Entities {
 			}
 		}	
 		
-		[Bindable()]
+		[Bindable(true)]
 		[DataObjectField(false, false, true)]
 		[Description("")]
 		public virtual bool? PurchasePriceUpdate
@@ -697,7 +697,7 @@ namespace BRARENIA.Entities {
 			}
 		}	
 		
-		[Bindable()]
+		[Bindable(true)]
 		[DataObjectField(false, false, true)]
 		[Description("")]
 		public virtual bool? AutoRemove
@@ -722,7 +722,7 @@ namespace BRARENIA.Entities {
 			}
 		}	
 		
-		[Bindable()]
+		[Bindable(true)]
 		[DataObjectField(false, false, true)]
 		[Description("")]
 		public virtual bool? StopCreation
@@ -747,7 +747,7 @@ namespace BRARENIA.Entities {
 			}
 		}	
 		
-		[Bindable()]
+		[Bindable(true)]
 		[DataObjectField(false, false, true, 50)]
 		[Description("")]
 		public virtual string CurrencyInfo
@@ -772,7 +772,7 @@ namespace BRARENIA.Entities {
 			}
 		}	
 		
-		[Bindable()]
+		[Bindable(true)]
 		[DataObjectField(false, false, true)]
 		[Description("")]
 		public virtual int? JobMultiplyDays
@@ -797,7 +797,7 @@ namespace BRARENIA.Entities {
 			}
 		}	
 		
-		[Bindable()]
+		[Bindable(true)]
 		[DataObjectField(false, false, true)]
 		[Description("")]
 		public virtual int? PredictDays
@@ -822,7 +822,7 @@ namespace BRARENIA.Entities {
 			}
 		}	
 		
-		[Bindable()]
+		[Bindable(true)]
 		[DataObjectField(false, false, true, 30)]
 		[Description("")]
 		public virtual string RunOnce
@@ -847,7 +847,7 @@ namespace BRARENIA.Entities {
 			}
 		}	
 		
-		[Bindable()]
+		[Bindable(true)]
 		[DataObjectField(false, false, true, 1000)]
 		[Description("")]
 		public virtual string AttachmentPath
@@ -872,7 +872,7 @@ namespace BRARENIA.Entities {
 			}
 		}	
 		
-		[Bindable()]
+		[Bindable(true)]
 		[DataObjectField(false, false, true, 1000)]
 		[Description("")]
 		public virtual string LogoPath
@@ -897,7 +897,7 @@ namespace BRARENIA.Entities {
 			}
 		}	
 		
-		[Bindable()]
+		[Bindable(true)]
 		[DataObjectField(false, false)]
 		[Description("")]
 		public virtual int Interval
@@ -922,7 +922,7 @@ namespace BRARENIA.Entities {
 			}
 		}	
 		
-		[Bindable()]
+		[Bindable(true)]
 		[DataObjectField(false, false, true)]
 		[Description("")]
 		public virtual int? MinimumAutoUpdate
@@ -947,7 +947,7 @@ namespace BRARENIA.Entities {
 			}
 		}	
 		
-		[Bindable()]
+		[Bindable(true)]
 		[DataObjectField(false, false, true)]
 		[Description("")]
 		public virtual bool? AllowSparePartsWithNoStore
@@ -972,7 +972,7 @@ namespace BRARENIA.Entities {
 			}
 		}	
 		
-		[Bindable()]
+		[Bindable(true)]
 		[DataObjectField(false, false, true)]
 		[Description("")]
 		public virtual bool? EnableDebug
@@ -997,7 +997,7 @@ namespace BRARENIA.Entities {
 			}
 		}	
 		
-		[Bindable()]
+		[Bindable(true)]
 		[DataObjectField(false, false, true, 50)]
 		[Description("")]
 		public virtual string SupportNumbers
@@ -1022,7 +1022,7 @@ namespace BRARENIA.Entities {
 			}
 		}	
 		
-		[Bindable()]
+		[Bindable(true)]
 		[DataObjectField(false, false, true, 50)]
 		[Description("")]
 		public virtual string SupportEmailAdd
@@ -1047,7 +1047,7 @@ namespace BRARENIA.Entities {
 			}
 		}	
 		
-		[Bindable()]
+		[Bindable(true)]
 		[DataObjectField(false, false, true, 50)]
 		[Description("")]
 		public virtual string SMTPHost
@@ -1072,7 +1072,7 @@ namespace BRARENIA.Entities {
 			}
 		}	
 		
-		[Bindable()]
+		[Bindable(true)]
 		[DataObjectField(false, false, true, 50)]
 		[Description("")]
 		public virtual string SMTPPort
@@ -1097,7 +1097,7 @@ namespace BRARENIA.Entities {
 			}
 		}	
 		
-		[Bindable()]
+		[Bindable(true)]
 		[DataObjectField(false, false, true, 50)]
 		[Description("")]
 		public virtual string SMTPAccount
@@ -1122,7 +1122,7 @@ namespace BRARENIA.Entities {
 			}
 		}	
 		
-		[Bindable()]
+		[Bindable(true)]
 		[DataObjectField(false, false, true, 50)]
 		[Description("")]
 		public virtual string SMTPPassword
@@ -1147,7 +1147,7 @@ namespace BRARENIA.Entities {
 			}
 		}	
 		
-		[Bindable()]
+		[Bindable(true)]
 		[DataObjectField(false, false, true)]
 		[Description("")]
 		public virtual bool? PrintLabelDirect
@@ -1172,7 +1172,7 @@ namespace BRARENIA.Entities {
 			}
 		}	
 		
-		[Bindable()]
+		[Bindable(true)]
 		[DataObjectField(false, false, true, 255)]
 		[Description("")]
 		public virtual string RootLocationText
@@ -1197,7 +1197,7 @@ namespace BRARENIA.Entities {
 			}
 		}	
 		
-		[Bindable()]
+		[Bindable(true)]
 		[DataObjectField(false, false, true, 1000)]
 		[Description("")]
 		public virtual string DefaultLabelPrinter
@@ -1222,7 +1222,7 @@ namespace BRARENIA.Entities {
 			}
 		}	
 		
-		[Bindable()]
+		[Bindable(true)]
 		[DataObjectField(false, false, true, 1000)]
 		[Description("")]
 		public virtual string DefaultLabelLayout
@@ -1247,7 +1247,7 @@ namespace BRARENIA.Entities {
 			}
 		}	
 		
-		[Bindable()]
+		[Bindable(true)]
 		[DataObjectField(false, false, true, 1000)]
 		[Description("")]
 		public virtual string BackupPath
@@ -1272,7 +1272,7 @@ namespace BRARENIA.Entities {
 			}
 		}	
 		
-		[Bindable()]
+		[Bindable(true)]
 		[DataObjectField(false, false, true)]
 		[Description("")]
 		public virtual int? MaxIdleMinutes
@@ -1297,7 +1297,7 @@ namespace BRARENIA.Entities {
 			}
 		}	
 		
-		[Bindable()]
+		[Bindable(true)]
 		[DataObjectField(false, false, true)]
 		[Description("")]
 		public virtual int? MaxNoticeBoardNotes

@@ -198,7 +198,7 @@ namespace BRARENIA.Entities
 		[DataObjectField(true, true, false)]
 		[Description("")]
 		[ReadOnly(false)]
-		[Bindable]
+		[Bindable(true)]
 		public virtual System.Int32 ConsumeID
 		{
 			get
@@ -231,7 +231,7 @@ namespace BRARENIA.Entities
 		///</summary>
 		[DataObjectField(false, false, true)]
 		[Description("")]
-		[Bindable]
+		[Bindable(true)]
 		public virtual System.Nullable<System.Int32> ConsumeActivityID
 		{
 			get
@@ -263,7 +263,7 @@ namespace BRARENIA.Entities
 		///</summary>
 		[DataObjectField(false, false, true)]
 		[Description("")]
-		[Bindable]
+		[Bindable(true)]
 		public virtual System.Nullable<System.Int32> ConsumeFaultID
 		{
 			get
@@ -295,7 +295,7 @@ namespace BRARENIA.Entities
 		///</summary>
 		[DataObjectField(false, false, true)]
 		[Description("")]
-		[Bindable]
+		[Bindable(true)]
 		public virtual System.Nullable<System.Int32> ConsumeSparePartID
 		{
 			get
@@ -327,7 +327,7 @@ namespace BRARENIA.Entities
 		///</summary>
 		[DataObjectField(false, false, true)]
 		[Description("")]
-		[Bindable]
+		[Bindable(true)]
 		public virtual System.Nullable<System.DateTime> ConsumeDate
 		{
 			get
@@ -359,7 +359,7 @@ namespace BRARENIA.Entities
 		///</summary>
 		[DataObjectField(false, false, true)]
 		[Description("")]
-		[Bindable]
+		[Bindable(true)]
 		public virtual System.Nullable<System.Int32> ConsumeTypeTypeID
 		{
 			get
@@ -391,7 +391,7 @@ namespace BRARENIA.Entities
 		///</summary>
 		[DataObjectField(false, false, true)]
 		[Description("")]
-		[Bindable]
+		[Bindable(true)]
 		public virtual System.Nullable<System.Double> ConsumeAmount
 		{
 			get
@@ -423,7 +423,7 @@ namespace BRARENIA.Entities
 		///</summary>
 		[DataObjectField(false, false, true)]
 		[Description("")]
-		[Bindable]
+		[Bindable(true)]
 		public virtual System.String ConsumeNote
 		{
 			get
@@ -455,7 +455,7 @@ namespace BRARENIA.Entities
 		///</summary>
 		[DataObjectField(false, false, false)]
 		[Description("")]
-		[Bindable]
+		[Bindable(true)]
 		public virtual System.Int32 ConsumeUserID
 		{
 			get
@@ -487,7 +487,7 @@ namespace BRARENIA.Entities
 		///</summary>
 		[DataObjectField(false, false, true)]
 		[Description("")]
-		[Bindable]
+		[Bindable(true)]
 		public virtual System.Nullable<System.Int32> ConsumeSparePartStockID
 		{
 			get
@@ -519,7 +519,7 @@ namespace BRARENIA.Entities
 		///</summary>
 		[DataObjectField(false, false, false)]
 		[Description("")]
-		[Bindable]
+		[Bindable(true)]
 		public virtual System.Boolean ConsumeRecorded
 		{
 			get
@@ -551,7 +551,7 @@ namespace BRARENIA.Entities
 		///</summary>
 		[DataObjectField(false, false, false)]
 		[Description("")]
-		[Bindable]
+		[Bindable(true)]
 		public virtual System.Boolean ConsumeSubtractedFromStock
 		{
 			get
@@ -583,7 +583,7 @@ namespace BRARENIA.Entities
 		///</summary>
 		[DataObjectField(false, false, true)]
 		[Description("")]
-		[Bindable]
+		[Bindable(true)]
 		public virtual System.Nullable<System.Double> ConsumeAmountSubtracted
 		{
 			get
@@ -615,7 +615,7 @@ namespace BRARENIA.Entities
 		///</summary>
 		[DataObjectField(false, false, false)]
 		[Description("")]
-		[Bindable]
+		[Bindable(true)]
 		public virtual System.Boolean ConsumeConsumedOK
 		{
 			get
@@ -647,7 +647,7 @@ namespace BRARENIA.Entities
 		///</summary>
 		[DataObjectField(false, false, true)]
 		[Description("")]
-		[Bindable]
+		[Bindable(true)]
 		public virtual System.Nullable<System.Int32> ConsumeMachineID
 		{
 			get
@@ -679,7 +679,7 @@ namespace BRARENIA.Entities
 		///</summary>
 		[DataObjectField(false, false, true)]
 		[Description("")]
-		[Bindable]
+		[Bindable(true)]
 		public virtual System.Nullable<System.Double> ConsumeAmountDirect
 		{
 			get
@@ -711,7 +711,7 @@ namespace BRARENIA.Entities
 		///</summary>
 		[DataObjectField(false, false, false)]
 		[Description("")]
-		[Bindable]
+		[Bindable(true)]
 		public virtual System.Boolean SubtractedFromHandheld
 		{
 			get
@@ -743,7 +743,7 @@ namespace BRARENIA.Entities
 		///</summary>
 		[DataObjectField(false, false, true)]
 		[Description("")]
-		[Bindable]
+		[Bindable(true)]
 		public virtual System.Nullable<System.Int32> ConsumeAccountID
 		{
 			get
@@ -772,7 +772,7 @@ namespace BRARENIA.Entities
 		/// </summary>
 		[XmlIgnore]// For Binding Purposes
 		[Browsable(false)]
-		[Bindable]
+		[Bindable(true)]
 		public virtual SparePart ConsumeSparePartIDSource
 		{
 			get{ return _consumeSparePartIDSource; }

@@ -199,7 +199,7 @@ namespace BRARENIA.Entities
 		[DataObjectField(true, true, false)]
 		[Description("")]
 		[ReadOnly(false)]
-		[Bindable]
+		[Bindable(true)]
 		public virtual System.Int32 CountryID
 		{
 			get
@@ -235,7 +235,7 @@ namespace BRARENIA.Entities
 	
 		[DataObjectField(false, false, false, 3)]
 		[Description("")]
-		[Bindable]
+		[Bindable(true)]
 		public virtual System.String Prefix
 		{
 			get
@@ -266,7 +266,7 @@ namespace BRARENIA.Entities
 		/// </summary>
 		/// <value>The 'Country' object.</value>		
 		[XmlIgnore()]
-		[Bindable]
+		[Bindable(true)]
 		[System.ComponentModel.Browsable(false)]    
         public virtual Country CountryIDSource
 		{
@@ -317,7 +317,7 @@ namespace BRARENIA.Entities
 		/// <summary>
 		/// Gets/Sets the linked <see cref="Country"/> object.
 		/// </summary>
-        [Bindable]
+        [Bindable(true)]
 		public Country Country
 		{
 			get { return this.entityData.Country; }

@@ -207,7 +207,7 @@ namespace BRARENIA.Entities
 		/// <value>This type is CLSCompilant.</value>
 		/// <seealso cref="CustomFieldGroup"/>
 		/// <seealso cref="CustomFieldGroupKey"/>
-		[Bindable()]
+		[Bindable(true)]
 		[DataObjectField(true, true, false)]
 		[ReadOnly(false)]
 		[Description("")]
@@ -249,7 +249,7 @@ namespace BRARENIA.Entities
 		/// <value>This type is CLSCompilant.</value>
 		/// <seealso cref="CustomFieldGroup"/>
 		[Description("")]
-		[Bindable()]
+		[Bindable(true)]
 		[DataObjectField(false, false, true, 255)]
 		public virtual System.String Name
 		{
@@ -283,7 +283,7 @@ namespace BRARENIA.Entities
 		/// <value>This type is CLSCompilant.</value>
 		/// <seealso cref="CustomFieldGroup"/>
 		[Description("")]
-		[Bindable()]
+		[Bindable(true)]
 		[DataObjectField(false, false, false)]
 		public virtual System.Int32 CustomFieldGroupTypeID
 		{
@@ -358,7 +358,7 @@ namespace BRARENIA.Entities
 		/// <summary>
 		/// Represents child property MachineCollection.
 		/// </summary>
-		[Bindable()]
+		[Bindable(true)]
 		public TList<Machine> MachineCollection
 		{
 			// The lists are held inside entityData, so they take part in the same swap that
@@ -370,7 +370,7 @@ namespace BRARENIA.Entities
 		/// <summary>
 		/// Represents child property TaskCollection.
 		/// </summary>
-		[Bindable()]
+		[Bindable(true)]
 		public TList<Task> TaskCollection
 		{
 			get { return entityData.TaskCollection; }
@@ -380,7 +380,7 @@ namespace BRARENIA.Entities
 		/// <summary>
 		/// Represents child property SparePartCollection.
 		/// </summary>
-		[Bindable()]
+		[Bindable(true)]
 		public TList<SparePart> SparePartCollection
 		{
 			get { return entityData.SparePartCollection; }
@@ -390,7 +390,7 @@ namespace BRARENIA.Entities
 		/// <summary>
 		/// Represents child property LocationCollection.
 		/// </summary>
-		[Bindable()]
+		[Bindable(true)]
 		public TList<Location> LocationCollection
 		{
 			get { return entityData.LocationCollection; }
@@ -400,7 +400,7 @@ namespace BRARENIA.Entities
 		/// <summary>
 		/// Represents child property SupplierCollection.
 		/// </summary>
-		[Bindable()]
+		[Bindable(true)]
 		public TList<Supplier> SupplierCollection
 		{
 			get { return entityData.SupplierCollection; }
@@ -410,7 +410,7 @@ namespace BRARENIA.Entities
 		/// <summary>
 		/// Represents child property CustomFieldGroupFieldCollection.
 		/// </summary>
-		[Bindable()]
+		[Bindable(true)]
 		public TList<CustomFieldGroupField> CustomFieldGroupFieldCollection
 		{
 			get { return entityData.CustomFieldGroupFieldCollection; }

@@ -6,9 +6,6 @@ using System.Collections.Generic;
 
 using Microsoft.Practices.EnterpriseLibrary.Caching;
 
-using BRARENIA.Entities.AppContext;
-using BRARENIA.Entities.Util;
-using BRARENIA.Entities.Config;
 
 namespace BRARENIA.Entities
 {

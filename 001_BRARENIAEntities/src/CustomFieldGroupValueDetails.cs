@@ -3,9 +3,7 @@
 using System;
 using System.Data;
 using System.Security.Permissions;
-using CommonLib.Entities;
 using Microsoft.Practices.EnterpriseLibrary.Caching;
-using Microsoft.Practices.EnterpriseLibrary.Caching.Expirations;
 
 #endregion
 namespace BRARENIA.Entities {

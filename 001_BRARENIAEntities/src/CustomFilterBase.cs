@@ -423,7 +423,7 @@ namespace BRARENIA.Entities
 		/// Gets and sets the TList(CustomFilterDetailCollection) associated with 
 		/// the current instance of the class.
 		/// </summary>
-		[Bindable()]
+		[Bindable(true)]
 		public TList<BRARENIA.Entities.CustomFilterDetail> CustomFilterDetailCollection
 		{
 			get
@@ -442,7 +442,7 @@ namespace BRARENIA.Entities
 /// Gets or sets the state information about CustomFilterId.
 /// </summary>
 		[ReadOnly(false)]
-		[Bindable()]
+		[Bindable(true)]
 		[DataObjectField(true, true, false)]
 		[DescriptionAttribute("")]
 		public virtual int CustomFilterId
@@ -480,7 +480,7 @@ namespace BRARENIA.Entities
 /// </summary>
 		[DataObjectField(false, false, true)]
 		[DescriptionAttribute("")]
-		[Bindable()]
+		[Bindable(true)]
 		public virtual System.Nullable<int> UserId
 		{
 			get 
@@ -512,7 +512,7 @@ namespace BRARENIA.Entities
 /// <summary>
 /// Gets or sets the state information about FilterName.
 /// </summary>
-		[Bindable()]
+		[Bindable(true)]
 		[DataObjectField(false, false, true, 50)]
 		[DescriptionAttribute("")]
 		public virtual string FilterName
@@ -546,7 +546,7 @@ namespace BRARENIA.Entities
 /// <summary>
 /// Gets or sets the state information about SystemFilter.
 /// </summary>
-		[Bindable()]
+		[Bindable(true)]
 		[DataObjectField(false, false, true)]
 		[DescriptionAttribute("")]
 		public virtual System.Nullable<bool> SystemFilter
@@ -580,7 +580,7 @@ namespace BRARENIA.Entities
 /// <summary>
 /// Gets or sets the state information about Active.
 /// </summary>
-		[Bindable()]
+		[Bindable(true)]
 		[DataObjectField(false, false, true)]
 		[DescriptionAttribute("")]
 		public virtual System.Nullable<bool> Active
@@ -616,7 +616,7 @@ namespace BRARENIA.Entities
 /// </summary>
 		[DataObjectField(false, false, true)]
 		[DescriptionAttribute("")]
-		[Bindable()]
+		[Bindable(true)]
 		public virtual System.Nullable<int> LocationId
 		{
 			get 
@@ -648,7 +648,7 @@ namespace BRARENIA.Entities
 /// <summary>
 /// Gets or sets the state information about LocationMachines.
 /// </summary>
-		[Bindable()]
+		[Bindable(true)]
 		[DataObjectField(false, false, true)]
 		[DescriptionAttribute("")]
 		public virtual System.Nullable<bool> LocationMachines
@@ -682,7 +682,7 @@ namespace BRARENIA.Entities
 /// <summary>
 /// Gets or sets the state information about LocationTasks.
 /// </summary>
-		[Bindable()]
+		[Bindable(true)]
 		[DataObjectField(false, false, true)]
 		[DescriptionAttribute("")]
 		public virtual System.Nullable<bool> LocationTasks
@@ -716,7 +716,7 @@ namespace BRARENIA.Entities
 /// <summary>
 /// Gets or sets the state information about LocationSpareParts.
 /// </summary>
-		[Bindable()]
+		[Bindable(true)]
 		[DataObjectField(false, false, true)]
 		[DescriptionAttribute("")]
 		public virtual System.Nullable<bool> LocationSpareParts
@@ -750,7 +750,7 @@ namespace BRARENIA.Entities
 /// <summary>
 /// Gets or sets the state information about LocationSuppliers.
 /// </summary>
-		[Bindable()]
+		[Bindable(true)]
 		[DataObjectField(false, false, true)]
 		[DescriptionAttribute("")]
 		public virtual System.Nullable<bool> LocationSuppliers
@@ -784,7 +784,7 @@ namespace BRARENIA.Entities
 /// <summary>
 /// Gets or sets the state information about LocationActivitiesFaults.
 /// </summary>
-		[Bindable()]
+		[Bindable(true)]
 		[DataObjectField(false, false, true)]
 		[DescriptionAttribute("")]
 		public virtual System.Nullable<bool> LocationActivitiesFaults

@@ -4,7 +4,6 @@ using System.ComponentModel;
 using System.Xml.Serialization;
 using System.Globalization;
 
-using Microsoft.Practices.EnterpriseLibrary;
 
 
 namespace BRARENIA.Entities
@@ -153,7 +152,7 @@ namespace BRARENIA.Entities
 		/// <summary>
 		/// DepreciateSparePartID : 
 		/// </summary>
-		[Bindable]
+		[Bindable(true)]
 		[DataObjectField(true, true, false)]
 		[ReadOnlyAttribute(false)]
 		[DescriptionAttribute("")]
@@ -190,7 +189,7 @@ namespace BRARENIA.Entities
 		/// <remarks>
 		/// This property can be null.
 		/// </remarks>
-		[Bindable]
+		[Bindable(true)]
 		[DataObjectField(false, false, true)]
 		[DescriptionAttribute("")]
 		public virtual System.DateTime? DepreciateSparePartDateStart
@@ -223,7 +222,7 @@ namespace BRARENIA.Entities
 		/// <remarks>
 		/// This property can be null.
 		/// </remarks>
-		[Bindable]
+		[Bindable(true)]
 		[DataObjectField(false, false, true)]
 		[DescriptionAttribute("")]
 		public virtual System.DateTime? DepreciateSparePartDateEnd
@@ -256,7 +255,7 @@ namespace BRARENIA.Entities
 		/// <remarks>
 		/// This property can be null.
 		/// </remarks>
-		[Bindable]
+		[Bindable(true)]
 		[DataObjectField(false, false, true)]
 		[DescriptionAttribute("")]
 		public virtual System.Decimal? DepreciateSparePartProcentage

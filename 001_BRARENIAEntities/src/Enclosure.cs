@@ -2,7 +2,6 @@
 
 using System;
 using BRARENIA.Entities;
-using BRARENIA.Exceptions;
     
 #endregion
 

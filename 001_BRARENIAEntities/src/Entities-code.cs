@@ -4,10 +4,6 @@ using System.Data.Common;
 using System.Xml.Serialization;
 using System.Collections.Generic;
 using Microsoft.Practices.EnterpriseLibrary.Caching;
-using Microsoft.Practices.EnterpriseLibrary.Caching.Configuration;
-using Microsoft.Practices.EnterpriseLibrary.Caching.Instrumentation;
-using Microsoft.Practices.EnterpriseLibrary.Caching.Expirations;
-using Microsoft.Practices.EnterpriseLibrary.Caching.BackingStoreImplementations;
 
 namespace BRARENIA.Entities
 {

@@ -6,9 +6,7 @@ using System.Data;
 
 using System.Xml.Serialization;
 
-using Brarenia.Data;
 
-using EntityCollection = System.Collections.Generic.List<BRARENIA.Core.BusinessObjects.UserLocation>;
 using EntityColumnCollection = System.Collections.Generic.List<BRARENIA.Entities.UserLocationColumn>;
 
 #endregion

@@ -4,8 +4,6 @@ using System.Xml.Serialization;
 using System.Collections.Generic;
 using System.Transactions;
 
-using BRARENIA.Entities.AppContext;
-using BRARENIA.Entities.Util;
 
 namespace BRARENIA.Entities
 {

@@ -2,7 +2,6 @@
 
 using System;
 using BRARENIA.Entities;
-using BRARENIA.Exceptions;
 using System.Xml.Serialization;
 using BRARENIA.Entities.Validation;
     

@@ -5,7 +5,6 @@ using System.ComponentModel;
 using System.Data;
 using System.Globalization;
 using BRARENIA.Entities;
-using BRARENIA.Exceptions;
 using System.Xml.Serialization;
 using BRARENIA.Entities.Validation;
 

@@ -2,8 +2,6 @@ using System;
 using System.Xml.Serialization;
 using System.ComponentModel;
 using Microsoft.Practices.EnterpriseLibrary.Caching;
-using Microsoft.Practices.EnterpriseLibrary.Caching.Expirations;
-using Microsoft.Practices.EnterpriseLibrary.Common.Configuration;
 using System.Collections.Generic;
 using BRARENIA.Entities;
 using BRARENIA.Entities.Validation;
@@ -281,7 +279,7 @@ namespace BRARENIA.Entities
 		/// Primary Key.		
 		/// </summary>
 		/// <value>This type is int.</value>
-		[Bindable]
+		[Bindable(true)]
 		[DataObjectField(true, true, false)]
 		[ReadOnlyAttribute(false)]
 		[Description("")]
@@ -313,7 +311,7 @@ namespace BRARENIA.Entities
 		/// <summary>
 		/// </summary>		
 		/// <value>This type is int.</value>
-		[Bindable]
+		[Bindable(true)]
 		[DataObjectField(false, false, true)]
 		[Description("")]
 		public virtual int? FaultMachineID
@@ -343,7 +341,7 @@ namespace BRARENIA.Entities
 		/// <summary>
 		/// </summary>		
 		/// <value>This type is int.</value>
-		[Bindable]
+		[Bindable(true)]
 		[DataObjectField(false, false, true)]
 		[Description("")]
 		public virtual int? FaultFaultCauseID
@@ -373,7 +371,7 @@ namespace BRARENIA.Entities
 		/// <summary>
 		/// </summary>		
 		/// <value>This type is int.</value>
-		[Bindable]
+		[Bindable(true)]
 		[DataObjectField(false, false, true)]
 		[Description("")]
 		public virtual int? FaultFaultTypeID
@@ -403,7 +401,7 @@ namespace BRARENIA.Entities
 		/// <summary>
 		/// </summary>		
 		/// <value>This type is DateTime.</value>
-		[Bindable]
+		[Bindable(true)]
 		[DataObjectField(false, false, true)]
 		[Description("")]
 		public virtual DateTime? FaultDate
@@ -433,7 +431,7 @@ namespace BRARENIA.Entities
 		/// <summary>
 		/// </summary>		
 		/// <value>This type is int.</value>
-		[Bindable]
+		[Bindable(true)]
 		[DataObjectField(false, false, false)]
 		[Description("")]
 		public virtual int FaultReportedBy
@@ -463,7 +461,7 @@ namespace BRARENIA.Entities
 		/// <summary>
 		/// </summary>		
 		/// <value>This type is string.</value>
-		[Bindable]
+		[Bindable(true)]
 		[DataObjectField(false, false, true)]
 		[Description("")]
 		public virtual string FaultDescription
@@ -493,7 +491,7 @@ namespace BRARENIA.Entities
 		/// <summary>
 		/// </summary>		
 		/// <value>This type is bool.</value>
-		[Bindable]
+		[Bindable(true)]
 		[DataObjectField(false, false, false)]
 		[Description("")]
 		public virtual bool FaultSolved
@@ -523,7 +521,7 @@ namespace BRARENIA.Entities
 		/// <summary>
 		/// </summary>		
 		/// <value>This type is DateTime.</value>
-		[Bindable]
+		[Bindable(true)]
 		[DataObjectField(false, false, true)]
 		[Description("")]
 		public virtual DateTime? FaultDateSolved
@@ -553,7 +551,7 @@ namespace BRARENIA.Entities
 		/// <summary>
 		/// </summary>		
 		/// <value>This type is string.</value>
-		[Bindable]
+		[Bindable(true)]
 		[DataObjectField(false, false, true)]
 		[Description("")]
 		public virtual string FaultSolution
@@ -583,7 +581,7 @@ namespace BRARENIA.Entities
 		/// <summary>
 		/// </summary>		
 		/// <value>This type is int.</value>
-		[Bindable]
+		[Bindable(true)]
 		[DataObjectField(false, false, false)]
 		[Description("")]
 		public virtual int FaultSolvedBy
@@ -613,7 +611,7 @@ namespace BRARENIA.Entities
 		/// <summary>
 		/// </summary>		
 		/// <value>This type is double.</value>
-		[Bindable]
+		[Bindable(true)]
 		[DataObjectField(false, false, true)]
 		[Description("")]
 		public virtual double? FaultTimeConsumption
@@ -643,7 +641,7 @@ namespace BRARENIA.Entities
 		/// <summary>
 		/// </summary>		
 		/// <value>This type is string.</value>
-		[Bindable]
+		[Bindable(true)]
 		[DataObjectField(false, false, true, 2)]
 		[Description("")]
 		public virtual string FaultPriority
@@ -673,7 +671,7 @@ namespace BRARENIA.Entities
 		/// <summary>
 		/// </summary>		
 		/// <value>This type is int.</value>
-		[Bindable]
+		[Bindable(true)]
 		[DataObjectField(false, false, true)]
 		[Description("")]
 		public virtual int? FaultFrequencyAlarm
@@ -703,7 +701,7 @@ namespace BRARENIA.Entities
 		/// <summary>
 		/// </summary>		
 		/// <value>This type is int.</value>
-		[Bindable]
+		[Bindable(true)]
 		[DataObjectField(false, false, true)]
 		[Description("")]
 		public virtual int? FaultMyGroupID
@@ -733,7 +731,7 @@ namespace BRARENIA.Entities
 		/// <summary>
 		/// </summary>		
 		/// <value>This type is bool.</value>
-		[Bindable]
+		[Bindable(true)]
 		[DataObjectField(false, false, false)]
 		[Description("")]
 		public virtual bool FaultApproved
@@ -763,7 +761,7 @@ namespace BRARENIA.Entities
 		/// <summary>
 		/// </summary>		
 		/// <value>This type is bool.</value>
-		[Bindable]
+		[Bindable(true)]
 		[DataObjectField(false, false, false)]
 		[Description("")]
 		public virtual bool FaultApprovalRequirement
@@ -793,7 +791,7 @@ namespace BRARENIA.Entities
 		/// <summary>
 		/// </summary>		
 		/// <value>This type is int.</value>
-		[Bindable]
+		[Bindable(true)]
 		[DataObjectField(false, false, false)]
 		[Description("")]
 		public virtual int FaultApprovedBy
@@ -823,7 +821,7 @@ namespace BRARENIA.Entities
 		/// <summary>
 		/// </summary>		
 		/// <value>This type is string.</value>
-		[Bindable]
+		[Bindable(true)]
 		[DataObjectField(false, false, true, 50)]
 		[Description("")]
 		public virtual string FaultAlarmCode
@@ -853,7 +851,7 @@ namespace BRARENIA.Entities
 		/// <summary>
 		/// </summary>		
 		/// <value>This type is int.</value>
-		[Bindable]
+		[Bindable(true)]
 		[DataObjectField(false, false, false)]
 		[Description("")]
 		public virtual int FaultNews
@@ -883,7 +881,7 @@ namespace BRARENIA.Entities
 		/// <summary>
 		/// </summary>		
 		/// <value>This type is double.</value>
-		[Bindable]
+		[Bindable(true)]
 		[DataObjectField(false, false, true)]
 		[Description("")]
 		public virtual double? FaultPlannedTime
@@ -913,7 +911,7 @@ namespace BRARENIA.Entities
 		/// <summary>
 		/// </summary>		
 		/// <value>This type is DateTime.</value>
-		[Bindable]
+		[Bindable(true)]
 		[DataObjectField(false, false, true)]
 		[Description("")]
 		public virtual DateTime? FaultExpectedEndDate
@@ -943,7 +941,7 @@ namespace BRARENIA.Entities
 		/// <summary>
 		/// </summary>		
 		/// <value>This type is int.</value>
-		[Bindable]
+		[Bindable(true)]
 		[DataObjectField(false, false, false)]
 		[Description("")]
 		public virtual int FaultTechnicalGroupID
@@ -973,7 +971,7 @@ namespace BRARENIA.Entities
 		/// <summary>
 		/// </summary>		
 		/// <value>This type is bool.</value>
-		[Bindable]
+		[Bindable(true)]
 		[DataObjectField(false, false, false)]
 		[Description("")]
 		public virtual bool FaultIsOtherTechGroup
@@ -1004,7 +1002,7 @@ namespace BRARENIA.Entities
 		/// 	
 		/// </summary>		
 		/// <value>This type is int.</value>
-		[Bindable]
+		[Bindable(true)]
 		[DataObjectField(false, false, false)]
 		[Description("")]
 		public virtual int FaultOPCFaultId
@@ -1035,7 +1033,7 @@ namespace BRARENIA.Entities
 		/// 	
 		/// </summary>		
 		/// <value>This type is bool.</value>
-		[Bindable]
+		[Bindable(true)]
 		[DataObjectField(false, false, false)]
 		[Description("")]
 		public virtual bool FaultIsOtherLocation
@@ -1068,7 +1066,7 @@ namespace BRARENIA.Entities
 		private Machine _faultMachineIDSource;
 
 		[XmlIgnore]	
-		[Bindable]
+		[Bindable(true)]
 		[Browsable(false)]
 		public virtual Machine FaultMachineIDSource
 		{
@@ -1081,7 +1079,7 @@ namespace BRARENIA.Entities
 		private UserTechnicalGroup _faultTechnicalGroupIDSource;
 
 		[XmlIgnore]	
-		[Bindable]
+		[Bindable(true)]
 		[Browsable(false)]
 		public virtual UserTechnicalGroup FaultTechnicalGroupIDSource
 		{

@@ -3,9 +3,7 @@ using System.Collections.Generic;
 using System.Data;
 using System.Xml.Serialization;
 using System.ComponentModel;
-using Microsoft.Practices.EnterpriseLibrary;
 using Microsoft.Practices.EnterpriseLibrary.Caching;
-using Microsoft.Practices.EnterpriseLibrary.Common;
 
 using BRARENIA.Entities;
 

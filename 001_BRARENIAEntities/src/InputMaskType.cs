@@ -17,8 +17,6 @@ using System.Collections.Generic;
 
 using BRARENIA.Entities;
 using BRARENIA.Entities.Validation;
-using BRARENIA.Entities.Caching;
-using BRARENIA.Entities.DynamicQuery; 
 #endregion
 
 namespace BRARENIA.Entities
@@ -213,7 +211,7 @@ namespace BRARENIA.Entities
 		/// </remarks>
 		/// <value>This type is CLS-compliant.</value>
 		[ReadOnly(false), DataObjectField(true,true,false), Description("")]		
-		[Bindable]
+		[Bindable(true)]
 		public virtual System.Int32 InputMaskTypeID
 		{
 			get
@@ -260,7 +258,7 @@ namespace BRARENIA.Entities
 		/// database type <c>nvarchar</c> and the .NET type <see cref="System.String"/>.
 		/// </remarks>
 		/// <value>This type is CLS-compliant.</value>
-		[Bindable]
+		[Bindable(true)]
 		[Description("")]
 		[DataObjectField(false, false, true, 100)]		
 		public virtual System.String InputMaskTypeName

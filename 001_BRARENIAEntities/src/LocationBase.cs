@@ -280,7 +280,7 @@ namespace BRARENIA.Entities
 		}
 		#endregion
 		
-		[Bindable]
+		[Bindable(true)]
 		[DataObjectField(true, true, false)]
 		[ReadOnlyAttribute(false)]		
 		[DescriptionAttribute("")]
@@ -315,7 +315,7 @@ namespace BRARENIA.Entities
 				this.OnPropertyChanged("LocationID");
 			}
 		}
-		[Bindable]
+		[Bindable(true)]
 		[DataObjectField(false, false, false, 30)]
 		[DescriptionAttribute("")]
 		public virtual System.String LocationName
@@ -341,7 +341,7 @@ namespace BRARENIA.Entities
 				this.OnPropertyChanged("LocationName");
 			}
 		}
-		[Bindable]
+		[Bindable(true)]
 		[DataObjectField(false, false, true)]
 		[DescriptionAttribute("")]
 		public virtual System.Int32? ParentID
@@ -367,7 +367,7 @@ namespace BRARENIA.Entities
 				this.OnPropertyChanged("ParentID");
 			}
 		}
-		[Bindable]
+		[Bindable(true)]
 		[DataObjectField(false, false, true)]
 		[DescriptionAttribute("")]
 		public virtual System.Int32? TypeID
@@ -391,7 +391,7 @@ namespace BRARENIA.Entities
 				this.OnPropertyChanged("TypeID");
 			}
 		}
-		[Bindable]
+		[Bindable(true)]
 		[DataObjectField(false, false, true)]
 		[DescriptionAttribute("")]
 		public virtual System.Int32? LocationCustomFieldGroupID
@@ -415,7 +415,7 @@ namespace BRARENIA.Entities
 				this.OnPropertyChanged("LocationCustomFieldGroupID");
 			}
 		}
-		[Bindable]
+		[Bindable(true)]
 		[DataObjectField(false, false, true)]
 		[DescriptionAttribute("")]
 		public virtual System.DateTime? DateCreated
@@ -441,7 +441,7 @@ namespace BRARENIA.Entities
 				this.OnPropertyChanged("DateCreated");
 			}
 		}
-		[Bindable]
+		[Bindable(true)]
 		[DataObjectField(false, false, true, 4000)]
 		[DescriptionAttribute("")]
 		public virtual System.String LocationFullPath
@@ -474,7 +474,7 @@ namespace BRARENIA.Entities
 		/// </summary>
 		[XmlIgnore]
 		[Browsable(false)]
-		[Bindable]
+		[Bindable(true)]
 		public virtual CustomFieldGroup LocationCustomFieldGroupIDSource
 		{
 			get { return this._locationCustomFieldGroupIDSource; } 
@@ -486,7 +486,7 @@ namespace BRARENIA.Entities
 		/// </summary>
 		[XmlIgnore]
 		[Browsable(false)]
-		[Bindable]
+		[Bindable(true)]
 		public virtual Location ParentIDSource
 		{
 			get { return this._parentIDSource; } 
@@ -538,7 +538,7 @@ namespace BRARENIA.Entities
 		/// <summary>
 		///		Represents collection(s) of related child <see cref="LocationFields"/> objects.
 		/// </summary>
-		[Bindable]		
+		[Bindable(true)]		
 		public TList<LocationFields> LocationFieldsCollection
 		{
 			// Child collection properties pass straight through to entityData, so after CancelEdit
@@ -555,7 +555,7 @@ namespace BRARENIA.Entities
 		/// <summary>
 		///		Represents collection(s) of related child <see cref="UserGroupLocation"/> objects.
 		/// </summary>
-		[Bindable]		
+		[Bindable(true)]		
 		public TList<UserGroupLocation> UserGroupLocationCollection
 		{
 			get { return this.entityData.UserGroupLocationCollection; }
@@ -569,7 +569,7 @@ namespace BRARENIA.Entities
 		/// <summary>
 		///		Represents collection(s) of related child <see cref="Machine"/> objects.
 		/// </summary>
-		[Bindable]		
+		[Bindable(true)]		
 		public TList<Machine> MachineCollection
 		{
 			get { return this.entityData.MachineCollection; }
@@ -583,7 +583,7 @@ namespace BRARENIA.Entities
 		/// <summary>
 		///		Represents collection(s) of related child <see cref="UserLocation"/> objects.
 		/// </summary>
-		[Bindable]		
+		[Bindable(true)]		
 		public TList<UserLocation> UserLocationCollection
 		{
 			get { return this.entityData.UserLocationCollection; }
@@ -597,7 +597,7 @@ namespace BRARENIA.Entities
 		/// <summary>
 		///		Represents collection(s) of related child <see cref="StockLocation"/> objects.
 		/// </summary>
-		[Bindable]		
+		[Bindable(true)]		
 		public TList<StockLocation> StockLocationCollection
 		{
 			get { return this.entityData.StockLocationCollection; }
@@ -611,7 +611,7 @@ namespace BRARENIA.Entities
 		/// <summary>
 		///		Represents collection(s) of related child <see cref="Location"/> objects.
 		/// </summary>
-		[Bindable]		
+		[Bindable(true)]		
 		public TList<Location> LocationCollection
 		{
 			// Child locations of this one; LocationEntityData creates the list on first read.
@@ -626,7 +626,7 @@ namespace BRARENIA.Entities
 		/// <summary>
 		///		Represents collection(s) of related child <see cref="ResourceGroupLocation"/> objects.
 		/// </summary>
-		[Bindable]		
+		[Bindable(true)]		
 		public TList<ResourceGroupLocation> ResourceGroupLocationCollection
 		{
 			get { return this.entityData.ResourceGroupLocationCollection; }
@@ -640,7 +640,7 @@ namespace BRARENIA.Entities
 		/// <summary>
 		///		Represents collection(s) of related child <see cref="NoticeBoard"/> objects.
 		/// </summary>
-		[Bindable]		
+		[Bindable(true)]		
 		public TList<NoticeBoard> NoticeBoardCollection
 		{
 			get { return this.entityData.NoticeBoardCollection; }

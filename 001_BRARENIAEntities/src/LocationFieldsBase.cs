@@ -15,9 +15,6 @@ using System.Data;
 using System.Globalization;
 using System.Xml.Serialization;
 
-using Microsoft.Practices.EnterpriseLibrary.Caching.Expirations;
-using Microsoft.Practices.EnterpriseLibrary.Common.Configuration;
-using Microsoft.Practices.EnterpriseLibrary.Common.Utility;
  
 using BRARENIA.Entities;
 using BRARENIA.Entities.Validation;
@@ -215,7 +212,7 @@ private Location _locationIDSource = null;
 		/// <value>This type is <see cref="System.Int32"/>.</value>
 		[DataObjectField(true, true, false)]
 		[ReadOnly(false)]
-		[Bindable]	
+		[Bindable(true)]	
 		[Description("")]	
 		public virtual System.Int32 LocationFieldsID
 		{
@@ -250,7 +247,7 @@ private Location _locationIDSource = null;
 		/// Gets or sets the LocationFieldsName property.
 		/// </summary>
 		/// <value>This type is <see cref="System.String"/>.</value>
-		[Bindable]	
+		[Bindable(true)]	
 		[DataObjectField(false, false, true, 50)]	
 		[Description("")]	
 		public virtual System.String LocationFieldsName
@@ -278,7 +275,7 @@ private Location _locationIDSource = null;
 		/// Gets or sets the LocationID property.
 		/// </summary>
 		/// <value>This type is <see cref="System.Int32"/>.</value>
-		[Bindable]	
+		[Bindable(true)]	
 		[DataObjectField(false, false, true)]	
 		[Description("")]	
 		public virtual System.Nullable<System.Int32> LocationID
@@ -306,7 +303,7 @@ private Location _locationIDSource = null;
 		/// Gets or sets the Value property.
 		/// </summary>
 		/// <value>This type is <see cref="System.String"/>.</value>
-		[Bindable]	
+		[Bindable(true)]	
 		[DataObjectField(false, false, true, 50)]	
 		[Description("")]	
 		public virtual System.String Value
@@ -336,7 +333,7 @@ private Location _locationIDSource = null;
 		///	by the foreign key contraint defined by the
 		///	"FK_LocationFields_Location" relationship in the database.
 		/// </summary>
-		[Bindable]
+		[Bindable(true)]
 		[XmlIgnore()]
 		[Browsable(false)]		
 		public virtual Location LocationIDSource

@@ -6,7 +6,6 @@ using System.Globalization;
 using System.Xml.Serialization;
 using System.Data;
 using Microsoft.Practices.EnterpriseLibrary.Caching;
-using Microsoft.Practices.EnterpriseLibrary.Caching.Expirations;
 using BRARENIA.Entities;
 
 #endregion

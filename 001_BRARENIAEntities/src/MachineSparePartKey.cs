@@ -13,8 +13,6 @@ using System.Collections.Generic;
 
 using BRARENIA.Entities;
 using BRARENIA.Entities.Validation;
-using BRARENIA.Entities.Caching;
-using BRARENIA.Entities.DynamicQuery; 
 #endregion
 
 namespace BRARENIA.Entities

@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using System.Collections;
 using System.Data.Common;
 using Microsoft.Practices.EnterpriseLibrary.Caching;
-using Microsoft.Practices.EnterpriseLibrary.Caching.Expirations;
-using Microsoft.Practices.EnterpriseLibrary.Common.Configuration;
 
 namespace BRARENIA.Entities
 {

@@ -26,8 +26,6 @@ using System.Globalization;
 using System.Threading;
 using System.ComponentModel.Design.Serialization;
 using Microsoft.Practices.EnterpriseLibrary.Caching;
-using Microsoft.Practices.EnterpriseLibrary.Common.Configuration;
-using Microsoft.Practices.EnterpriseLibrary.Common.Configuration.Design;
 using BRARENIA;
 #endregion
 
@@ -317,7 +315,7 @@ namespace BRARENIA.Entities
 		/// This column is mapped to the 'OPCFaultID' column in the database.
 		/// </remarks>
 		[DataObjectField(true, true, false)]
-		[Bindable]
+		[Bindable(true)]
 		[Description("")]
 		[ReadOnly(false)]	
 		public virtual int OPCFaultID
@@ -362,7 +360,7 @@ namespace BRARENIA.Entities
 		/// This column is mapped to the 'OPCFaultOPCConfigID' column in the database.
 		/// </remarks>
 		[DataObjectField(false, false, true)]
-		[Bindable]
+		[Bindable(true)]
 		[Description("")]	
 		public virtual System.Nullable<System.Int32> OPCFaultOPCConfigID
 		{
@@ -397,7 +395,7 @@ namespace BRARENIA.Entities
 		/// This column is mapped to the 'OPCFaultMachineID' column in the database.
 		/// </remarks>
 		[DataObjectField(false, false, true)]
-		[Bindable]
+		[Bindable(true)]
 		[Description("")]	
 		public virtual System.Nullable<System.Int32> OPCFaultMachineID
 		{
@@ -430,7 +428,7 @@ namespace BRARENIA.Entities
 		/// This column is mapped to the 'OPCFaultFaultTypeID' column in the database.
 		/// </remarks>
 		[DataObjectField(false, false, true)]
-		[Bindable]
+		[Bindable(true)]
 		[Description("")]	
 		public virtual System.Nullable<System.Int32> OPCFaultFaultTypeID
 		{
@@ -463,7 +461,7 @@ namespace BRARENIA.Entities
 		/// This column is mapped to the 'OPCFaultReportedBy' column in the database.
 		/// </remarks>
 		[DataObjectField(false, false, true)]
-		[Bindable]
+		[Bindable(true)]
 		[Description("")]	
 		public virtual System.Nullable<System.Int32> OPCFaultReportedBy
 		{
@@ -496,7 +494,7 @@ namespace BRARENIA.Entities
 		/// This column is mapped to the 'OPCFaultFlanke' column in the database.
 		/// </remarks>
 		[DataObjectField(false, false, false)]
-		[Bindable]
+		[Bindable(true)]
 		[Description("")]	
 		public virtual System.Int16 OPCFaultFlanke
 		{

@@ -8,8 +8,6 @@
 using System.ComponentModel.Design;
 using System.Collections;
 using System.Collections.Generic;
-using Microsoft.Practices.EnterpriseLibrary.Common.Configuration;
-using Microsoft.Practices.EnterpriseLibrary.Common.Configuration.Design;
 using Microsoft.Practices.EnterpriseLibrary.Caching;
 using System.Diagnostics.CodeAnalysis;
 using System.Xml.Serialization;

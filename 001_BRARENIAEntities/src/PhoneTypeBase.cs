@@ -219,7 +219,7 @@ namespace BRARENIA.Entities
 		/// Gets or sets the PhoneTypeID property. 
 		/// </summary>
 		[DataObjectField(true, true, false)]
-		[Bindable]
+		[Bindable(true)]
 		[ReadOnly(false)]
 		[Description("")]
 		public virtual int PhoneTypeID
@@ -255,7 +255,7 @@ namespace BRARENIA.Entities
 		/// Gets or sets the PhoneType property. 
 		/// </summary>
 		[DataObjectField(false, false, true, 30)]
-		[Bindable]
+		[Bindable(true)]
 		[DescriptionAttribute("")]
 		public virtual string PhoneType
 		{

@@ -21,13 +21,8 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Globalization;
 using Microsoft.Practices.EnterpriseLibrary.Caching;
-using Microsoft.Practices.EnterpriseLibrary.Caching.Expirations;
 
 using System.Security.Cryptography;
-using Microsoft.Practices.EnterpriseLibrary.Common.Configuration;
-using Microsoft.Practices.EnterpriseLibrary.Caching.Configuration;
-using Microsoft.Practices.EnterpriseLibrary.Caching.Cryptography;
-using Microsoft.Practices.EnterpriseLibrary.Caching.BackingStores;
 
 #endregion
 

@@ -1,6 +1,4 @@
 using System;
-using BRARENIA.Entities.Util;
-using BRARENIA.Entities.AppContext;
 
 namespace BRARENIA.Entities
 {

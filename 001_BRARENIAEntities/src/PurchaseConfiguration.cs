@@ -1,11 +1,8 @@
 using System;
 
 using Microsoft.Practices.EnterpriseLibrary.Caching;
-using Microsoft.Practices.EnterpriseLibrary.Caching.Expirations;
 
 using BRARENIA.Entities;
-using BRARENIA.Entities.Design;
-using BRARENIA.Entities.Exceptions;
 
 namespace BRARENIA.Entities
 {

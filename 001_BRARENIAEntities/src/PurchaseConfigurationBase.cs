@@ -12,10 +12,7 @@ using System.Data;
 using System.ComponentModel;
 using System.Xml.Serialization;
 using Microsoft.Practices.EnterpriseLibrary.Caching;
-using Microsoft.Practices.EnterpriseLibrary.Caching.Expirations;
 using BRARENIA.Entities;
-using BRARENIA.Entities.Design;
-using BRARENIA.Entities.Exceptions;
 
 
 namespace BRARENIA.Entities

@@ -278,7 +278,7 @@ namespace BRARENIA.Entities
 		///		
 		/// </remarks>
 		[Description("")]
-		[Bindable]
+		[Bindable(true)]
 		[ReadOnly(false)]
 		[DataObjectField(true, true, false)]
 		public virtual int POStatusID
@@ -321,7 +321,7 @@ namespace BRARENIA.Entities
 		/// </remarks>
 		[DataObjectField(false, false, true, 50)]
 		[Description("")]
-		[Bindable]
+		[Bindable(true)]
 		public virtual string POStatus
 		{
 			get { return entityData.POStatus; }
@@ -379,7 +379,7 @@ namespace BRARENIA.Entities
 		/// <summary>
 		/// Holds the one-to-many relationships to PurchaseOrderHeader objects.
 		/// </summary>
-		[Bindable] 								
+		[Bindable(true)] 								
 		public TList<PurchaseOrderHeader> PurchaseOrderHeaderCollection
 		{
 			// Passes straight through to the data object, so the list's lifetime follows that

@@ -3,7 +3,6 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Xml.Serialization;
 using Microsoft.Practices.EnterpriseLibrary.Caching;
-using BRARENIA.DBTechnology;
 
 namespace BRARENIA.Entities
 {

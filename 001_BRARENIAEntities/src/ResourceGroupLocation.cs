@@ -5,10 +5,7 @@ using System.Data.SqlClient;
 using System.ComponentModel;
 
 using Microsoft.Practices.EnterpriseLibrary.Caching;
-using Microsoft.Practices.EnterpriseLibrary.Common.Configuration;
 
-using BRARENIA.Entities.Data;
-using BRARENIA.Entities.Exceptions;
 
 #endregion
 

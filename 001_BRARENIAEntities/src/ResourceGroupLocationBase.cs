@@ -17,11 +17,8 @@ using System.Xml.Serialization;
 
 using Microsoft.Practices.ObjectBuilder;
 using Microsoft.Practices.EnterpriseLibrary.Caching;
-using Microsoft.Practices.EnterpriseLibrary.Caching.Expirations;
 
-using BRARENIA.Entities.Descriptors;
 using BRARENIA.Entities;
-using BRARENIA.Entities.Data;
 using BRARENIA.Entities.Validation;
 
 #endregion

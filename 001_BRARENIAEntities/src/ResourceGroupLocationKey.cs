@@ -8,8 +8,6 @@
 
 using System;
 using System.Collections;
-using BRARENIA.Entities.Exceptions;
-using BRARENIA.Entities.Data;
 
 #endregion
 

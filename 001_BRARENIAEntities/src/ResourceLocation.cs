@@ -5,8 +5,6 @@ using System.Data.SqlClient;
 using System.Data.SqlTypes;
 using System.Timers;
 using Microsoft.Practices.EnterpriseLibrary.Caching;
-using Microsoft.Practices.EnterpriseLibrary.Caching.Expirations;
-using Microsoft.Practices.EnterpriseLibrary.Common.Configuration;
 using BRARENIA.Entities;
 #endregion
 

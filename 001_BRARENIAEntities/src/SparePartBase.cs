@@ -225,7 +225,7 @@ namespace BRARENIA.Entities
 		[ReadOnly(false)]
 		[DataObjectField(true, true, false)]
 		[Description("")]
-		[Bindable]
+		[Bindable(true)]
 		public virtual int SparePartID
 		{
 			get
@@ -251,7 +251,7 @@ namespace BRARENIA.Entities
 	
 		[Description("")]
 		[DataObjectField(false, false, true, 20)]
-		[Bindable]
+		[Bindable(true)]
 		public virtual string SparePartNo
 		{
 			get
@@ -276,7 +276,7 @@ namespace BRARENIA.Entities
 	
 		[Description("")]
 		[DataObjectField(false, false, true, 40)]
-		[Bindable]
+		[Bindable(true)]
 		public virtual string SparePartTypeNo
 		{
 			get
@@ -301,7 +301,7 @@ namespace BRARENIA.Entities
 	
 		[Description("")]
 		[DataObjectField(false, false, true, 40)]
-		[Bindable]
+		[Bindable(true)]
 		public virtual string SparePartName
 		{
 			get
@@ -326,7 +326,7 @@ namespace BRARENIA.Entities
 	
 		[Description("")]
 		[DataObjectField(false, false, true)]
-		[Bindable]
+		[Bindable(true)]
 		public virtual System.Nullable<System.Int32> SparePartGroupID
 		{
 			get
@@ -351,7 +351,7 @@ namespace BRARENIA.Entities
 	
 		[Description("")]
 		[DataObjectField(false, false, true)]
-		[Bindable]
+		[Bindable(true)]
 		public virtual System.Nullable<decimal> SparePartCostPrice
 		{
 			get
@@ -376,7 +376,7 @@ namespace BRARENIA.Entities
 	
 		[Description("")]
 		[DataObjectField(false, false, true, 15)]
-		[Bindable]
+		[Bindable(true)]
 		public virtual string SparePartUnit
 		{
 			get
@@ -401,7 +401,7 @@ namespace BRARENIA.Entities
 	
 		[Description("")]
 		[DataObjectField(false, false, true)]
-		[Bindable]
+		[Bindable(true)]
 		public virtual string SparePartNote
 		{
 			get
@@ -426,7 +426,7 @@ namespace BRARENIA.Entities
 	
 		[Description("")]
 		[DataObjectField(false, false, false)]
-		[Bindable]
+		[Bindable(true)]
 		public virtual bool SparePartStockRoomObject
 		{
 			get
@@ -451,7 +451,7 @@ namespace BRARENIA.Entities
 	
 		[Description("")]
 		[DataObjectField(false, false, true, 20)]
-		[Bindable]
+		[Bindable(true)]
 		public virtual string SparePartBarcode
 		{
 			get
@@ -476,7 +476,7 @@ namespace BRARENIA.Entities
 	
 		[Description("")]
 		[DataObjectField(false, false, true)]
-		[Bindable]
+		[Bindable(true)]
 		public virtual System.Nullable<System.Int32> SparePartMyGroupID
 		{
 			get
@@ -501,7 +501,7 @@ namespace BRARENIA.Entities
 	
 		[Description("")]
 		[DataObjectField(false, false, true, 20)]
-		[Bindable]
+		[Bindable(true)]
 		public virtual string SparePartDimension
 		{
 			get
@@ -526,7 +526,7 @@ namespace BRARENIA.Entities
 	
 		[Description("")]
 		[DataObjectField(false, false, true)]
-		[Bindable]
+		[Bindable(true)]
 		public virtual System.Nullable<System.Int32> SparePartManufacturerID
 		{
 			get
@@ -551,7 +551,7 @@ namespace BRARENIA.Entities
 	
 		[Description("")]
 		[DataObjectField(false, false, true)]
-		[Bindable]
+		[Bindable(true)]
 		public virtual System.Nullable<System.Int32> SparePartCustomFieldGroupID
 		{
 			get
@@ -576,7 +576,7 @@ namespace BRARENIA.Entities
 	
 		[Description("")]
 		[DataObjectField(false, false, false)]
-		[Bindable]
+		[Bindable(true)]
 		public virtual bool SparePartActive
 		{
 			get
@@ -601,7 +601,7 @@ namespace BRARENIA.Entities
 
 		private SparePartGroup _sparePartGroupIDSource = null;
 
-		[Bindable]
+		[Bindable(true)]
 		[Browsable(false)]
 		[XmlIgnore]
         public virtual BRARENIA.Entities.SparePartGroup SparePartGroupIDSource
@@ -612,7 +612,7 @@ namespace BRARENIA.Entities
 		
 		private Manufacturer _sparePartManufacturerIDSource = null;
 	
-		[Bindable]
+		[Bindable(true)]
 		[Browsable(false)]
 		[XmlIgnore]
         public virtual BRARENIA.Entities.Manufacturer SparePartManufacturerIDSource
@@ -623,7 +623,7 @@ namespace BRARENIA.Entities
 		
 		private CustomFieldGroup _sparePartCustomFieldGroupIDSource = null;
 	
-		[Bindable]
+		[Bindable(true)]
 		[Browsable(false)]
 		[XmlIgnore]
 		public virtual BRARENIA.Entities.CustomFieldGroup SparePartCustomFieldGroupIDSource
@@ -681,7 +681,7 @@ namespace BRARENIA.Entities
 		/// <summary>
 		/// Represents a collection of TaskSparePart objects related to this SparePart
 		/// </summary>
-		[Bindable]
+		[Bindable(true)]
 		public TList<TaskSparePart> TaskSparePartCollection
 		{
 			get { return entityData.TaskSparePartCollection; }
@@ -691,7 +691,7 @@ namespace BRARENIA.Entities
 		/// <summary>
 		/// Represents a collection of SupplierSparePart objects related to this SparePart
 		/// </summary>
-		[Bindable]
+		[Bindable(true)]
 		public TList<SupplierSparePart> SupplierSparePartCollection
 		{
 			get { return entityData.SupplierSparePartCollection; }
@@ -701,7 +701,7 @@ namespace BRARENIA.Entities
 		/// <summary>
 		/// Represents a collection of SparePartStock objects related to this SparePart
 		/// </summary>
-		[Bindable]
+		[Bindable(true)]
 		public TList<SparePartStock> SparePartStockCollection
 		{
 			get { return entityData.SparePartStockCollection; }
@@ -711,7 +711,7 @@ namespace BRARENIA.Entities
 		/// <summary>
 		/// Represents a collection of Consumption objects related to this SparePart
 		/// </summary>
-		[Bindable]
+		[Bindable(true)]
 		public TList<Consumption> ConsumptionCollection
 		{
 			get { return entityData.ConsumptionCollection; }
@@ -721,7 +721,7 @@ namespace BRARENIA.Entities
 		/// <summary>
 		/// Represents a collection of PurchaseOrderLine objects related to this SparePart
 		/// </summary>
-		[Bindable]
+		[Bindable(true)]
 		public TList<PurchaseOrderLine> PurchaseOrderLineCollection
 		{
 			get { return entityData.PurchaseOrderLineCollection; }
@@ -731,7 +731,7 @@ namespace BRARENIA.Entities
 		/// <summary>
 		/// Represents a collection of Enclosure objects related to this SparePart
 		/// </summary>
-		[Bindable]
+		[Bindable(true)]
 		public TList<Enclosure> EnclosureCollection
 		{
 			get { return entityData.EnclosureCollection; }
@@ -741,7 +741,7 @@ namespace BRARENIA.Entities
 		/// <summary>
 		/// Represents a collection of MachineSparePart objects related to this SparePart
 		/// </summary>
-		[Bindable]
+		[Bindable(true)]
 		public TList<MachineSparePart> MachineSparePartCollection
 		{
 			get { return entityData.MachineSparePartCollection; }

@@ -1,8 +1,6 @@
 using System;
 using System.Xml.Serialization;
 using Microsoft.Practices.EnterpriseLibrary.Caching;
-using BRARENIA.DBTechnology;
-using BRARENIA.DBTechnology.Exceptions;
 
 
 namespace BRARENIA.Entities

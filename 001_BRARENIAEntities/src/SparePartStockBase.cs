@@ -8,7 +8,6 @@ using System.ComponentModel;
 using System.Collections.Generic;
 
 using BRARENIA.Entities.Validation;
-using BRARENIA.Entities.DataAccessLayer;
 
 #endregion
 
@@ -223,7 +222,7 @@ namespace BRARENIA.Entities
 		[System.ComponentModel.Description("")]
 		[System.ComponentModel.ReadOnly(false)]
 		[System.ComponentModel.DataObjectField(true, true, false)]
-		[Bindable()]
+		[Bindable(true)]
 		public virtual int SparePartStockID
 		{
 			get
@@ -251,7 +250,7 @@ namespace BRARENIA.Entities
 		
 		[System.ComponentModel.Description("")]
 		[System.ComponentModel.DataObjectField(false, false, true)]
-		[Bindable()]
+		[Bindable(true)]
 		public virtual int? SparePartStockSparePartID
 		{
 			get
@@ -277,7 +276,7 @@ namespace BRARENIA.Entities
 		
 		[System.ComponentModel.Description("")]
 		[System.ComponentModel.DataObjectField(false, false, true)]
-		[Bindable()]
+		[Bindable(true)]
 		public virtual double? SparePartStockStockMinimum
 		{
 			get
@@ -303,7 +302,7 @@ namespace BRARENIA.Entities
 		
 		[System.ComponentModel.Description("")]
 		[System.ComponentModel.DataObjectField(false, false, true)]
-		[Bindable()]
+		[Bindable(true)]
 		public virtual double? SparePartStockMinimum
 		{
 			get
@@ -329,7 +328,7 @@ namespace BRARENIA.Entities
 		
 		[System.ComponentModel.Description("")]
 		[System.ComponentModel.DataObjectField(false, false, true)]
-		[Bindable()]
+		[Bindable(true)]
 		public virtual double? SparepartStockReorderNumber
 		{
 			get
@@ -355,7 +354,7 @@ namespace BRARENIA.Entities
 		
 		[System.ComponentModel.Description("")]
 		[System.ComponentModel.DataObjectField(false, false, true)]
-		[Bindable()]
+		[Bindable(true)]
 		public virtual int? SparePartStockStockID
 		{
 			get
@@ -381,7 +380,7 @@ namespace BRARENIA.Entities
 		
 		[System.ComponentModel.Description("")]
 		[System.ComponentModel.DataObjectField(false, false, true, 30)]
-		[Bindable()]
+		[Bindable(true)]
 		public virtual string SparePartStockStockArea
 		{
 			get
@@ -407,7 +406,7 @@ namespace BRARENIA.Entities
 		
 		[System.ComponentModel.Description("")]
 		[System.ComponentModel.DataObjectField(false, false, true, 30)]
-		[Bindable()]
+		[Bindable(true)]
 		public virtual string SparePartStockStockSection
 		{
 			get
@@ -433,7 +432,7 @@ namespace BRARENIA.Entities
 		
 		[System.ComponentModel.Description("")]
 		[System.ComponentModel.DataObjectField(false, false, true, 30)]
-		[Bindable()]
+		[Bindable(true)]
 		public virtual string SparePartStockStockPosition
 		{
 			get
@@ -459,7 +458,7 @@ namespace BRARENIA.Entities
 		
 		[System.ComponentModel.Description("")]
 		[System.ComponentModel.DataObjectField(false, false, true)]
-		[Bindable()]
+		[Bindable(true)]
 		public virtual double? SparePartStockBookValue
 		{
 			get
@@ -485,7 +484,7 @@ namespace BRARENIA.Entities
 		
 		[System.ComponentModel.Description("")]
 		[System.ComponentModel.DataObjectField(false, false, false)]
-		[Bindable()]
+		[Bindable(true)]
 		public virtual bool SparePartStockPreferred
 		{
 			get
@@ -519,7 +518,7 @@ namespace BRARENIA.Entities
 		/// </summary>
 		[XmlIgnore()]
 		[Browsable(false)]
-		[Bindable()]
+		[Bindable(true)]
 		public virtual BRARENIA.Entities.SparePart SparePartStockSparePartIDSource
 		{
 			get  {return this._sparePartStockSparePartIDSource; }
@@ -532,7 +531,7 @@ namespace BRARENIA.Entities
 		/// </summary>
 		[XmlIgnore()]
 		[Browsable(false)]
-		[Bindable()]
+		[Bindable(true)]
 		public virtual BRARENIA.Entities.Stock SparePartStockStockIDSource
 		{
 			get  {return this._sparePartStockStockIDSource; }
@@ -583,7 +582,7 @@ namespace BRARENIA.Entities
 		/// <summary>
 		/// Provides access to the connected child list.
 		/// </summary>
-		[Bindable()]
+		[Bindable(true)]
 		public TList<SparePartStockChangeLog> SparePartStockChangeLogCollection
 		{
 			get { return entityData.SparePartStockChangeLogCollection; }
@@ -593,7 +592,7 @@ namespace BRARENIA.Entities
 		/// <summary>
 		/// Provides access to the connected child list.
 		/// </summary>
-		[Bindable()]
+		[Bindable(true)]
 		public TList<StockDate> StockDateCollection
 		{
 			get { return entityData.StockDateCollection; }

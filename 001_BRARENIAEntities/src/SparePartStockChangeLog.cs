@@ -8,8 +8,6 @@ using System;
 using System.Xml.Serialization;
 using System.Net.Mail;
 
-using BRARENIA.Data;
-using BRARENIA.Data.Drf;
 
 #endregion
 

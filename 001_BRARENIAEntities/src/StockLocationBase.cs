@@ -17,7 +17,6 @@ using System.Xml.Serialization;
 using System.Xml;
 
 using Microsoft.Practices.EnterpriseLibrary.Caching;
-using Microsoft.Practices.EnterpriseLibrary.Caching.Expirations;
 using BRARENIA.Entities;
 
 namespace BRARENIA.Entities

@@ -14,8 +14,6 @@ using System.Xml.Serialization;
 using System.Runtime.Serialization.Formatters.Binary;
 using System.Runtime.CompilerServices;
 
-using BRARENIA.Data;
-using BRARENIA.Data.Drf;
 
 #endregion
 

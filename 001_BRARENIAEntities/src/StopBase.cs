@@ -227,7 +227,7 @@ namespace BRARENIA.Entities
 		/// </summary>
 		/// <value>This property is mapped to the <see cref="StopColumn.StopID"/> column.</value>
 		[Description("")]
-		[Bindable]
+		[Bindable(true)]
 		[DataObjectField(true, true, false)]
 		[ReadOnly(false)]
 		public virtual System.Int32 StopID
@@ -268,7 +268,7 @@ namespace BRARENIA.Entities
 		/// <value>This property is mapped to the <see cref="StopColumn.StopFaultID"/> column.</value>
 		[Description("")]
 		[DataObjectField(false, false, true)]
-		[Bindable]
+		[Bindable(true)]
 		public virtual System.Nullable<System.Int32> StopFaultID
 		{
 			get
@@ -301,7 +301,7 @@ namespace BRARENIA.Entities
 		/// <value>This property is mapped to the <see cref="StopColumn.StopDateTimeStart"/> column.</value>
 		[Description("")]
 		[DataObjectField(false, false, true)]
-		[Bindable]
+		[Bindable(true)]
 		public virtual System.Nullable<System.DateTime> StopDateTimeStart
 		{
 			get
@@ -333,7 +333,7 @@ namespace BRARENIA.Entities
 		/// <value>This property is mapped to the <see cref="StopColumn.StopDateTimeEnd"/> column.</value>
 		[Description("")]
 		[DataObjectField(false, false, true)]
-		[Bindable]
+		[Bindable(true)]
 		public virtual System.Nullable<System.DateTime> StopDateTimeEnd
 		{
 			get
@@ -363,7 +363,7 @@ namespace BRARENIA.Entities
 		/// <value>This property is mapped to the <see cref="StopColumn.StopDuration"/> column.</value>
 		[Description("")]
 		[DataObjectField(false, false, true, 15)]
-		[Bindable]
+		[Bindable(true)]
 		public virtual System.String StopDuration
 		{
 			get
@@ -396,7 +396,7 @@ namespace BRARENIA.Entities
 		/// <value>This property is mapped to the <see cref="StopColumn.StopIndividualStop"/> column.</value>
 		[Description("")]
 		[DataObjectField(false, false, false)]
-		[Bindable]
+		[Bindable(true)]
 		public virtual System.Boolean StopIndividualStop
 		{
 			get
@@ -427,7 +427,7 @@ namespace BRARENIA.Entities
 		/// <value>This property is mapped to the <see cref="StopColumn.StopGroupTypeID"/> column.</value>
 		[Description("")]
 		[DataObjectField(false, false, true)]
-		[Bindable]
+		[Bindable(true)]
 		public virtual System.Nullable<System.Int32> StopGroupTypeID
 		{
 			get

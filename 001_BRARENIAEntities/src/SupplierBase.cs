@@ -9,13 +9,9 @@ using System.Xml.Serialization;
 using System.Security.Permissions;
 
 using Microsoft.Practices.EnterpriseLibrary.Caching;
-using Microsoft.Practices.EnterpriseLibrary.Caching.Expirations;
 
 using BRARENIA.Entities;
-using BRARENIA.Entities.Design;
 using BRARENIA.Entities.Validation;
-using BRARENIA.Entities.Common;
-using BRARENIA.Entities.Exceptions;
 using BRARENIA;
 #endregion
 namespace BRARENIA.Entities

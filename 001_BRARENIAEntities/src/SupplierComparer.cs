@@ -3,7 +3,6 @@
 using System.Collections;
 using System.Collections.Generic;
 using Microsoft.Practices.EnterpriseLibrary.Caching;
-using Microsoft.Practices.EnterpriseLibrary.Caching.Expirations;
 
 #endregion
 

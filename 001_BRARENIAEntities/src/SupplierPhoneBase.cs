@@ -20,7 +20,6 @@ using System.Data;
 
 using BRARENIA.Entities;
 using BRARENIA.Entities.Validation;
-using BRARENIA.Entities.Validation.CommonRules;
 
 #endregion
 

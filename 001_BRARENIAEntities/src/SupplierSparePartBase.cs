@@ -127,7 +127,7 @@ namespace BRARENIA.Entities
 		/// <summary>
 		/// Gets or sets the SupplierSparePartID property.
 		/// </summary>
-		[Bindable]
+		[Bindable(true)]
 		[DataObjectField(true, true, false)]
 		[Description("")]
 		[ReadOnly(false)]
@@ -165,7 +165,7 @@ namespace BRARENIA.Entities
 		/// <summary>
 		/// Gets or sets the SupplierSparePartSupplierID property.
 		/// </summary>
-		[Bindable]
+		[Bindable(true)]
 		[DataObjectField(false, false, true)]
 		[Description("")]
 		public virtual Nullable<int> SupplierSparePartSupplierID
@@ -195,7 +195,7 @@ namespace BRARENIA.Entities
 		/// <summary>
 		/// Gets or sets the SupplierSparePartSparePartID property.
 		/// </summary>
-		[Bindable]
+		[Bindable(true)]
 		[DataObjectField(false, false, true)]
 		[Description("")]
 		public virtual Nullable<int> SupplierSparePartSparePartID
@@ -225,7 +225,7 @@ namespace BRARENIA.Entities
 		/// <summary>
 		/// Gets or sets the SupplierSparePartItemNo property.
 		/// </summary>
-		[Bindable]
+		[Bindable(true)]
 		[DataObjectField(false, false, true, 20)]
 		[Description("")]
 		public virtual string SupplierSparePartItemNo
@@ -255,7 +255,7 @@ namespace BRARENIA.Entities
 		/// <summary>
 		/// Gets or sets the SupplierSparePartPurchasePrice property.
 		/// </summary>
-		[Bindable]
+		[Bindable(true)]
 		[DataObjectField(false, false, true)]
 		[Description("")]
 		public virtual Nullable<decimal> SupplierSparePartPurchasePrice
@@ -285,7 +285,7 @@ namespace BRARENIA.Entities
 		/// <summary>
 		/// Gets or sets the SupplierSparePartNote property.
 		/// </summary>
-		[Bindable]
+		[Bindable(true)]
 		[DataObjectField(false, false, true)]
 		[Description("")]
 		public virtual string SupplierSparePartNote
@@ -315,7 +315,7 @@ namespace BRARENIA.Entities
 		/// <summary>
 		/// Gets or sets the SupplierSparePartFavorite property.
 		/// </summary>
-		[Bindable]
+		[Bindable(true)]
 		[DataObjectField(false, false, false)]
 		[Description("")]
 		public virtual bool SupplierSparePartFavorite
@@ -356,7 +356,7 @@ namespace BRARENIA.Entities
 
 		[XmlIgnore()]
 		[Browsable(false)]
-		[Bindable]
+		[Bindable(true)]
 		public virtual SparePart SupplierSparePartSparePartIDSource
 		{
 			get { return _supplierSparePartSparePartIDSource; }
@@ -365,7 +365,7 @@ namespace BRARENIA.Entities
 		private Supplier _supplierSparePartSupplierIDSource = null;
 
 		[XmlIgnore()]
-		[Bindable]
+		[Bindable(true)]
 		[Browsable(false)]
 		public virtual Supplier SupplierSparePartSupplierIDSource
 		{

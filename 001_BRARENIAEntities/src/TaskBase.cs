@@ -516,7 +516,7 @@ using System.Xml.Serialization;
 	[System.ComponentModel.Description("")]
 	[System.ComponentModel.DataObjectField(true, true, false)]
 	[System.ComponentModel.ReadOnly(false)]
-	[Bindable]
+	[Bindable(true)]
 	public virtual System.Int32 TaskID
 	{
 		get
@@ -546,7 +546,7 @@ using System.Xml.Serialization;
 	/// <summary>
 	/// 
 	/// </summary>
-	[Bindable]
+	[Bindable(true)]
 	[System.ComponentModel.DataObjectField(false, false, false, 50)]
 	[System.ComponentModel.Description("")]
 	public virtual System.String TaskName
@@ -576,7 +576,7 @@ using System.Xml.Serialization;
 	/// <summary>
 	/// 
 	/// </summary>
-	[Bindable]
+	[Bindable(true)]
 	[System.ComponentModel.DataObjectField(false, false, true)]
 	[System.ComponentModel.Description("")]
 	public virtual System.Int32? TaskTaskTypeID
@@ -606,7 +606,7 @@ using System.Xml.Serialization;
 	/// <summary>
 	/// 
 	/// </summary>
-	[Bindable]
+	[Bindable(true)]
 	[System.ComponentModel.DataObjectField(false, false, true)]
 	[System.ComponentModel.Description("")]
 	public virtual System.Int32? TaskMachineID
@@ -636,7 +636,7 @@ using System.Xml.Serialization;
 	/// <summary>
 	/// 
 	/// </summary>
-	[Bindable]
+	[Bindable(true)]
 	[System.ComponentModel.DataObjectField(false, false, true)]
 	[System.ComponentModel.Description("")]
 	public virtual System.String TaskNote
@@ -666,7 +666,7 @@ using System.Xml.Serialization;
 	/// <summary>
 	/// 
 	/// </summary>
-	[Bindable]
+	[Bindable(true)]
 	[System.ComponentModel.DataObjectField(false, false, true)]
 	[System.ComponentModel.Description("")]
 	public virtual System.DateTime? TaskLastServiceDate
@@ -696,7 +696,7 @@ using System.Xml.Serialization;
 	/// <summary>
 	/// 
 	/// </summary>
-	[Bindable]
+	[Bindable(true)]
 	[System.ComponentModel.DataObjectField(false, false, true)]
 	[System.ComponentModel.Description("")]
 	public virtual System.DateTime? TaskNextServiceDay
@@ -726,7 +726,7 @@ using System.Xml.Serialization;
 	/// <summary>
 	/// 
 	/// </summary>
-	[Bindable]
+	[Bindable(true)]
 	[System.ComponentModel.DataObjectField(false, false, true)]
 	[System.ComponentModel.Description("")]
 	public virtual System.DateTime? TaskNextServiceRunningHour
@@ -756,7 +756,7 @@ using System.Xml.Serialization;
 	/// <summary>
 	/// 
 	/// </summary>
-	[Bindable]
+	[Bindable(true)]
 	[System.ComponentModel.DataObjectField(false, false, false)]
 	[System.ComponentModel.Description("")]
 	public virtual System.Boolean TaskActive
@@ -786,7 +786,7 @@ using System.Xml.Serialization;
 	/// <summary>
 	/// 
 	/// </summary>
-	[Bindable]
+	[Bindable(true)]
 	[System.ComponentModel.DataObjectField(false, false, true)]
 	[System.ComponentModel.Description("")]
 	public virtual System.Double? TaskEstimatedTimeConsumption
@@ -816,7 +816,7 @@ using System.Xml.Serialization;
 	/// <summary>
 	/// 
 	/// </summary>
-	[Bindable]
+	[Bindable(true)]
 	[System.ComponentModel.DataObjectField(false, false, false)]
 	[System.ComponentModel.Description("")]
 	public virtual System.Int32 TaskPersonResponsible
@@ -846,7 +846,7 @@ using System.Xml.Serialization;
 	/// <summary>
 	/// 
 	/// </summary>
-	[Bindable]
+	[Bindable(true)]
 	[System.ComponentModel.DataObjectField(false, false, true)]
 	[System.ComponentModel.Description("")]
 	public virtual System.Double? TaskIntervalDays
@@ -876,7 +876,7 @@ using System.Xml.Serialization;
 	/// <summary>
 	/// 
 	/// </summary>
-	[Bindable]
+	[Bindable(true)]
 	[System.ComponentModel.DataObjectField(false, false, true)]
 	[System.ComponentModel.Description("")]
 	public virtual System.Double? TaskIntervalRunningHours
@@ -906,7 +906,7 @@ using System.Xml.Serialization;
 	/// <summary>
 	/// 
 	/// </summary>
-	[Bindable]
+	[Bindable(true)]
 	[System.ComponentModel.DataObjectField(false, false, true)]
 	[System.ComponentModel.Description("")]
 	public virtual System.Double? TaskLastServiceRunningHours
@@ -936,7 +936,7 @@ using System.Xml.Serialization;
 	/// <summary>
 	/// 
 	/// </summary>
-	[Bindable]
+	[Bindable(true)]
 	[System.ComponentModel.DataObjectField(false, false, true, 2)]
 	[System.ComponentModel.Description("")]
 	public virtual System.String TaskPriority
@@ -966,7 +966,7 @@ using System.Xml.Serialization;
 	/// <summary>
 	/// 
 	/// </summary>
-	[Bindable]
+	[Bindable(true)]
 	[System.ComponentModel.DataObjectField(false, false, true, 20)]
 	[System.ComponentModel.Description("")]
 	public virtual System.String TaskMethod
@@ -996,7 +996,7 @@ using System.Xml.Serialization;
 	/// <summary>
 	/// 
 	/// </summary>
-	[Bindable]
+	[Bindable(true)]
 	[System.ComponentModel.DataObjectField(false, false, false)]
 	[System.ComponentModel.Description("")]
 	public virtual System.Boolean TaskStopRequired
@@ -1026,7 +1026,7 @@ using System.Xml.Serialization;
 	/// <summary>
 	/// 
 	/// </summary>
-	[Bindable]
+	[Bindable(true)]
 	[System.ComponentModel.DataObjectField(false, false, true)]
 	[System.ComponentModel.Description("")]
 	public virtual System.Int32? TaskMyGroupID
@@ -1056,7 +1056,7 @@ using System.Xml.Serialization;
 	/// <summary>
 	/// 
 	/// </summary>
-	[Bindable]
+	[Bindable(true)]
 	[System.ComponentModel.DataObjectField(false, false, false)]
 	[System.ComponentModel.Description("")]
 	public virtual System.Boolean TaskLubrication
@@ -1086,7 +1086,7 @@ using System.Xml.Serialization;
 	/// <summary>
 	/// 
 	/// </summary>
-	[Bindable]
+	[Bindable(true)]
 	[System.ComponentModel.DataObjectField(false, false, false)]
 	[System.ComponentModel.Description("")]
 	public virtual System.Boolean TaskFrequency
@@ -1116,7 +1116,7 @@ using System.Xml.Serialization;
 	/// <summary>
 	/// 
 	/// </summary>
-	[Bindable]
+	[Bindable(true)]
 	[System.ComponentModel.DataObjectField(false, false, true)]
 	[System.ComponentModel.Description("")]
 	public virtual System.Int32? TaskTaskLocationID
@@ -1146,7 +1146,7 @@ using System.Xml.Serialization;
 	/// <summary>
 	/// 
 	/// </summary>
-	[Bindable]
+	[Bindable(true)]
 	[System.ComponentModel.DataObjectField(false, false, true, 3)]
 	[System.ComponentModel.Description("")]
 	public virtual System.String TaskOrder
@@ -1176,7 +1176,7 @@ using System.Xml.Serialization;
 	/// <summary>
 	/// 
 	/// </summary>
-	[Bindable]
+	[Bindable(true)]
 	[System.ComponentModel.DataObjectField(false, false, false)]
 	[System.ComponentModel.Description("")]
 	public virtual System.Boolean TaskIntervalLocked
@@ -1206,7 +1206,7 @@ using System.Xml.Serialization;
 	/// <summary>
 	/// 
 	/// </summary>
-	[Bindable]
+	[Bindable(true)]
 	[System.ComponentModel.DataObjectField(false, false, true)]
 	[System.ComponentModel.Description("")]
 	public virtual System.Int32? CustomFieldGroupID
@@ -1236,7 +1236,7 @@ using System.Xml.Serialization;
 	/// <summary>
 	/// 
 	/// </summary>
-	[Bindable]
+	[Bindable(true)]
 	[System.ComponentModel.DataObjectField(false, false, true)]
 	[System.ComponentModel.Description("")]
 	public virtual System.Int32? CalibrationGroupID
@@ -1266,7 +1266,7 @@ using System.Xml.Serialization;
 	/// <summary>
 	/// 
 	/// </summary>
-	[Bindable]
+	[Bindable(true)]
 	[System.ComponentModel.DataObjectField(false, false, false)]
 	[System.ComponentModel.Description("")]
 	public virtual System.Int32 TaskTechnicalGroupID
@@ -1296,7 +1296,7 @@ using System.Xml.Serialization;
 	/// <summary>
 	/// 
 	/// </summary>
-	[Bindable]
+	[Bindable(true)]
 	[System.ComponentModel.DataObjectField(false, false, false)]
 	[System.ComponentModel.Description("")]
 	public virtual System.Boolean TaskIsOtherTechGroup
@@ -1326,7 +1326,7 @@ using System.Xml.Serialization;
 	/// <summary>
 	/// 
 	/// </summary>
-	[Bindable]
+	[Bindable(true)]
 	[System.ComponentModel.DataObjectField(false, false, false)]
 	[System.ComponentModel.Description("")]
 	public virtual System.Boolean TaskIsOtherLocation
@@ -1356,7 +1356,7 @@ using System.Xml.Serialization;
 	/// <summary>
 	/// 
 	/// </summary>
-	[Bindable]
+	[Bindable(true)]
 	[System.ComponentModel.DataObjectField(false, false, true)]
 	[System.ComponentModel.Description("")]
 	public virtual System.Int32? TaskResourceId
@@ -1386,7 +1386,7 @@ using System.Xml.Serialization;
 	/// <summary>
 	/// 
 	/// </summary>
-	[Bindable]
+	[Bindable(true)]
 	[System.ComponentModel.DataObjectField(false, false, true)]
 	[System.ComponentModel.Description("")]
 	public virtual System.Boolean? TaskApproval
@@ -1416,7 +1416,7 @@ using System.Xml.Serialization;
 	/// <summary>
 	/// 
 	/// </summary>
-	[Bindable]
+	[Bindable(true)]
 	[System.ComponentModel.DataObjectField(false, false, true)]
 	[System.ComponentModel.Description("")]
 	public virtual System.Boolean? TaskApproved
@@ -1446,7 +1446,7 @@ using System.Xml.Serialization;
 	/// <summary>
 	/// 
 	/// </summary>
-	[Bindable]
+	[Bindable(true)]
 	[System.ComponentModel.DataObjectField(false, false, true)]
 	[System.ComponentModel.Description("")]
 	public virtual System.Int32? TaskApprovedBy
@@ -1481,7 +1481,7 @@ using System.Xml.Serialization;
 		private UserTechnicalGroup _taskTechnicalGroupIDSource = null;
     
 		[Browsable(false), XmlIgnore]
-		[Bindable]
+		[Bindable(true)]
 		public virtual TaskLocation TaskTaskLocationIDSource
 		{
 			get{ return _taskTaskLocationIDSource; }
@@ -1489,7 +1489,7 @@ using System.Xml.Serialization;
 		}
 		
 		[Browsable(false), XmlIgnore]
-		[Bindable]
+		[Bindable(true)]
 		public virtual CustomFieldGroup CustomFieldGroupIDSource
 		{
 			get{ return _customFieldGroupIDSource; }
@@ -1497,7 +1497,7 @@ using System.Xml.Serialization;
 		}
 		
 		[Browsable(false), XmlIgnore]
-		[Bindable]
+		[Bindable(true)]
 		public virtual CalibrationGroup CalibrationGroupIDSource
 		{
 			get{ return _calibrationGroupIDSource; }
@@ -1505,7 +1505,7 @@ using System.Xml.Serialization;
 		}
 		
 		[Browsable(false), XmlIgnore]
-		[Bindable]
+		[Bindable(true)]
 		public virtual Machine TaskMachineIDSource
 		{
 			get{ return _taskMachineIDSource; }
@@ -1513,7 +1513,7 @@ using System.Xml.Serialization;
 		}
 		
 		[Browsable(false), XmlIgnore]
-		[Bindable]
+		[Bindable(true)]
 		public virtual TaskType TaskTaskTypeIDSource
 		{
 			get{ return _taskTaskTypeIDSource; }
@@ -1521,7 +1521,7 @@ using System.Xml.Serialization;
 		}
 		
 		[Browsable(false), XmlIgnore]
-		[Bindable]
+		[Bindable(true)]
 		public virtual Resource TaskResourceIdSource
 		{
 			get{ return _taskResourceIdSource; }
@@ -1529,7 +1529,7 @@ using System.Xml.Serialization;
 		}
 		
 		[Browsable(false), XmlIgnore]
-		[Bindable]
+		[Bindable(true)]
 		public virtual UserTechnicalGroup TaskTechnicalGroupIDSource
 		{
 			get{ return _taskTechnicalGroupIDSource; }
@@ -1568,7 +1568,7 @@ using System.Xml.Serialization;
 			/// This property represents a child collection of TaskSparePart records. This property is read/write.
 			///		One to Many relationship with TaskSparePart records which refer to this record.
 			/// </remarks>
-			[Bindable]
+			[Bindable(true)]
 			public TList<TaskSparePart> TaskSparePartCollection
 			{
 				get { return this.entityData.TaskSparePartCollection; }
@@ -1584,7 +1584,7 @@ using System.Xml.Serialization;
 			/// This property represents a child collection of Activity records. This property is read/write.
 			///		One to Many relationship with Activity records which refer to this record.
 			/// </remarks>
-			[Bindable]
+			[Bindable(true)]
 			public TList<Activity> ActivityCollection
 			{
 				get { return this.entityData.ActivityCollection; }
@@ -1600,7 +1600,7 @@ using System.Xml.Serialization;
 			/// This property represents a child collection of TaskAttachment records. This property is read/write.
 			///		One to Many relationship with TaskAttachment records which refer to this record.
 			/// </remarks>
-			[Bindable]
+			[Bindable(true)]
 			public TList<TaskAttachment> TaskAttachmentCollection
 			{
 				get { return this.entityData.TaskAttachmentCollection; }
@@ -1616,7 +1616,7 @@ using System.Xml.Serialization;
 			/// This property represents a child collection of Enclosure records. This property is read/write.
 			///		One to Many relationship with Enclosure records which refer to this record.
 			/// </remarks>
-			[Bindable]
+			[Bindable(true)]
 			public TList<Enclosure> EnclosureCollection
 			{
 				get { return this.entityData.EnclosureCollection; }

@@ -69,7 +69,7 @@ namespace BRARENIA.Entities
 
 		#region Column
 		[Description("")]
-		[ReadOnly(false), Bindable, DataObjectField(true, true, false)]
+		[ReadOnly(false), Bindable(true), DataObjectField(true, true, false)]
 		public virtual System.Int32 TaskLocationID
 		{
 			get
@@ -93,7 +93,7 @@ namespace BRARENIA.Entities
 			}
 		}
 		[Description("")]
-		[Bindable, DataObjectField(false, false, false, 30)]
+		[Bindable(true), DataObjectField(false, false, false, 30)]
 		public virtual System.String TaskLocation
 		{
 			get
@@ -116,7 +116,7 @@ namespace BRARENIA.Entities
 			}
 		}
 		[Description("")]
-		[Bindable, DataObjectField(false, false, true)]
+		[Bindable(true), DataObjectField(false, false, true)]
 		public virtual System.DateTime? DateCreated
 		{
 			get
@@ -139,7 +139,7 @@ namespace BRARENIA.Entities
 			}
 		}
 		[Description("")]
-		[Bindable, DataObjectField(false, false, true)]
+		[Bindable(true), DataObjectField(false, false, true)]
 		public virtual System.Int32? CreatedBy
 		{
 			get
@@ -162,7 +162,7 @@ namespace BRARENIA.Entities
 			}
 		}
 		[Description("")]
-		[Bindable, DataObjectField(false, false, true)]
+		[Bindable(true), DataObjectField(false, false, true)]
 		public virtual System.DateTime? DateModified
 		{
 			get
@@ -185,7 +185,7 @@ namespace BRARENIA.Entities
 			}
 		}
 		[Description("")]
-		[Bindable, DataObjectField(false, false, true)]
+		[Bindable(true), DataObjectField(false, false, true)]
 		public virtual System.Int32? ModifiedBy
 		{
 			get
@@ -240,7 +240,7 @@ namespace BRARENIA.Entities
 		/// <summary>
 		/// Represents a collection of Task objects.
 		/// </summary>
-		[Bindable]
+		[Bindable(true)]
 		public TList<Task> TaskCollection
 		{
 			get { return entityData.TaskCollection; }

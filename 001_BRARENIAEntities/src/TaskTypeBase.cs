@@ -217,7 +217,7 @@ namespace BRARENIA.Entities
 		[DescriptionAttribute(""), 
         ReadOnlyAttribute(false)]
 		[DataObjectField(true, true, false)]
-		[BindableAttribute()]
+		[Bindable(true)]
 		public virtual System.Int32 TaskTypeID
 		{
 			get
@@ -257,7 +257,7 @@ namespace BRARENIA.Entities
 		///	<para>This property is mapped to the underlying <c>TaskType</c> column in the <c>TaskType</c> table.
 		///		There is a character limit of 30 for this field.</para>
 		/// </summary>
-		[BindableAttribute()]
+		[Bindable(true)]
 		[DescriptionAttribute("")]
 		[DataObjectField(false, false, false, 30)]
 		public virtual System.String TaskType
@@ -293,7 +293,7 @@ namespace BRARENIA.Entities
 		///		There is a character limit of 50 for this field.</para>
 		///	<para>This property can be set to null.</para>
 		/// </summary>
-		[BindableAttribute()]
+		[Bindable(true)]
 		[DescriptionAttribute("")]
 		[DataObjectField(false, false, true, 50)]
 		public virtual System.String Description
@@ -358,7 +358,7 @@ namespace BRARENIA.Entities
 		/// <summary>
 		/// Gets or sets a collection of 'Task' items . 
 		/// </summary>
-		[BindableAttribute()]
+		[Bindable(true)]
 		public TList<Task> TaskCollection
 		{
 			// The data object creates an empty list on first read, so this getter never returns

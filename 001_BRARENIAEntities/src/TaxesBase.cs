@@ -214,7 +214,7 @@ namespace BRARENIA.Entities
 		/// <value>This type is int.</value>
 		[Description("")]
 		[ReadOnly(false)]
-		[Bindable]
+		[Bindable(true)]
 		[DataObjectField(true, true, false)]
 		public virtual System.Int32 ID
 		{
@@ -244,7 +244,7 @@ namespace BRARENIA.Entities
 		/// </summary>
 		/// <value>This type is string.</value>
 		[Description("")]
-		[Bindable]
+		[Bindable(true)]
 		[DataObjectField(false, false, true, 50)]
 		public virtual System.String Tax1Name
 		{
@@ -273,7 +273,7 @@ namespace BRARENIA.Entities
 		/// </summary>
 		/// <value>This type is decimal.</value>
 		[Description("")]
-		[Bindable]
+		[Bindable(true)]
 		[DataObjectField(false, false, true)]
 		public virtual System.Decimal? Tax1Percentage
 		{
@@ -302,7 +302,7 @@ namespace BRARENIA.Entities
 		/// </summary>
 		/// <value>This type is string.</value>
 		[Description("")]
-		[Bindable]
+		[Bindable(true)]
 		[DataObjectField(false, false, true, 50)]
 		public virtual System.String Tax2Name
 		{
@@ -331,7 +331,7 @@ namespace BRARENIA.Entities
 		/// </summary>
 		/// <value>This type is decimal.</value>
 		[Description("")]
-		[Bindable]
+		[Bindable(true)]
 		[DataObjectField(false, false, true)]
 		public virtual System.Decimal? Tax2Percentage
 		{

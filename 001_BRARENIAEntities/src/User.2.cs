@@ -6,8 +6,6 @@ using System.Transactions;
 
 using Microsoft.Practices.EnterpriseLibrary.Caching;
 
-using BRARENIA.Entities.AppContext;
-using BRARENIA.Entities.Util;
 
 namespace BRARENIA.Entities
 {

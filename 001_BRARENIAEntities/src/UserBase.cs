@@ -14,7 +14,6 @@ using System.Collections.Generic;
 using System.Xml.Serialization;
 using System.ComponentModel; 				
 using BRARENIA.Entities;
-using BRARENIA.Common;
 
 using System.Globalization;
 

@@ -18,7 +18,6 @@ using System.ComponentModel;
 using System.Threading;
 
 using Microsoft.Practices.EnterpriseLibrary.Caching;
-using Microsoft.Practices.EnterpriseLibrary.Caching.Expirations;
 
 
 using BRARENIA.Entities;
@@ -305,7 +304,7 @@ namespace BRARENIA.Entities
 		/// <remarks>
 		///		No description is available in the database for this property.
 		/// </remarks>
-		[Bindable]
+		[Bindable(true)]
 		[DataObjectField(true, true, false)]
 		[ReadOnly(false)]
 		[Description("")]
@@ -345,7 +344,7 @@ namespace BRARENIA.Entities
 		/// <remarks>
 		///		No description is available in the database for this property.
 		/// </remarks>
-		[Bindable]
+		[Bindable(true)]
 		[DataObjectField(false, false, false)]
 		[Description("")]
 		public virtual int UserGroupLocationUserGroupId
@@ -377,7 +376,7 @@ namespace BRARENIA.Entities
 		/// <remarks>
 		///		No description is available in the database for this property.
 		/// </remarks>
-		[Bindable]
+		[Bindable(true)]
 		[DataObjectField(false, false, false)]
 		[Description("")]
 		public virtual int UserGroupLocationLocationId
@@ -409,7 +408,7 @@ namespace BRARENIA.Entities
 		/// <remarks>
 		///		No description is available in the database for this property.
 		/// </remarks>
-		[Bindable]
+		[Bindable(true)]
 		[DataObjectField(false, false, false)]
 		[Description("")]
 		public virtual bool UserGroupLocationAllMachine
@@ -440,7 +439,7 @@ namespace BRARENIA.Entities
 		/// <remarks>
 		///		No description is available in the database for this property.
 		/// </remarks>
-		[Bindable]
+		[Bindable(true)]
 		[DataObjectField(false, false, true)]
 		[Description("")]
 		public virtual System.Nullable<int> UserGroupLocationDisplayed
@@ -475,7 +474,7 @@ namespace BRARENIA.Entities
 		///		This property represents the one-to-one relationship between the tables.
 		/// </remarks>
 		[Browsable(false), XmlIgnore()]
-		[Bindable]
+		[Bindable(true)]
 		public virtual Location UserGroupLocationLocationIdSource
 		{
 			// A plain field: setting it raises no events, leaves EntityState alone and does not
@@ -493,7 +492,7 @@ namespace BRARENIA.Entities
 		///		This property represents the one-to-one relationship between the tables.
 		/// </remarks>
 		[Browsable(false), XmlIgnore()]
-		[Bindable]
+		[Bindable(true)]
 		public virtual UserGroup UserGroupLocationUserGroupIdSource
 		{
 			// Like the Location source, independent of UserGroupLocationUserGroupId and of change

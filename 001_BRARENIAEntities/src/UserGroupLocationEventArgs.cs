@@ -4,9 +4,6 @@ using System.Runtime;
 using System.Security.Permissions;
 using BRARENIA.Entities;
 using BRARENIA.Entities.Validation;
-using BRARENIA.Entities.Exceptions;
-using BRARENIA.Entities.Data;
-using BRARENIA.Data.DalUtility;
 
 namespace BRARENIA.Entities
 {		

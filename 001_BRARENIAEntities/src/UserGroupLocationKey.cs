@@ -12,7 +12,6 @@ using System.Collections.Specialized;
 using System.Xml.Serialization;
 
 using Microsoft.Practices.EnterpriseLibrary.Caching;
-using Microsoft.Practices.EnterpriseLibrary.Caching.Expirations;
 
 #endregion
 

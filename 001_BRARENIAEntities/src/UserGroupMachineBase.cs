@@ -20,8 +20,6 @@ using System.Xml.Serialization;
 using System.Runtime.Serialization.Formatters.Binary;
 using System.Runtime.CompilerServices;
 
-using BRARENIA.Data;
-using BRARENIA.Data.Drf;
 
 #endregion
 
@@ -280,7 +278,7 @@ namespace BRARENIA.Entities
 		/// </summary>
 		private UserGroup _userGroupMachineUserGroupIdSource = null;
 		
-        [Bindable, XmlIgnore(), Browsable(false)]
+        [Bindable(true), XmlIgnore(), Browsable(false)]
 		public virtual UserGroup UserGroupMachineUserGroupIdSource
 		{
 			set { this._userGroupMachineUserGroupIdSource = value; }
@@ -291,7 +289,7 @@ namespace BRARENIA.Entities
 		/// </summary>
 		private Machine _userGroupMachineMachineIdSource = null;
 		
-        [Bindable, XmlIgnore(), Browsable(false)]
+        [Bindable(true), XmlIgnore(), Browsable(false)]
 		public virtual Machine UserGroupMachineMachineIdSource
 		{
 			set { this._userGroupMachineMachineIdSource = value; }

@@ -285,7 +285,7 @@ namespace BRARENIA.Entities
 		///		Represents the column: <c>UserJobColorCodeId</c> in the database.
 		///	</summary>
 		[ReadOnly(false)]
-		[Bindable]
+		[Bindable(true)]
 		[DataObjectField(true, true, false)]
 		[Description("")]
 		public virtual System.Int32 UserJobColorCodeId
@@ -321,7 +321,7 @@ namespace BRARENIA.Entities
 		///		Gets or sets the UserId property. 
 		///		Represents the column: <c>UserId</c> in the database.
 		///	</summary>
-		[Bindable]
+		[Bindable(true)]
 		[DataObjectField(false, false, false)]
 		[Description("")]
 		public virtual System.Int32 UserId
@@ -356,7 +356,7 @@ namespace BRARENIA.Entities
 		///		Gets or sets the NewActivityARGBCode property. 
 		///		Represents the column: <c>NewActivityARGBCode</c> in the database.
 		///	</summary>
-		[Bindable]
+		[Bindable(true)]
 		[DataObjectField(false, false, false, 10)]
 		[Description("")]
 		public virtual System.String NewActivityARGBCode
@@ -391,7 +391,7 @@ namespace BRARENIA.Entities
 		///		Gets or sets the DelayedActivityARGBCode property. 
 		///		Represents the column: <c>DelayedActivityARGBCode</c> in the database.
 		///	</summary>
-		[Bindable]
+		[Bindable(true)]
 		[DataObjectField(false, false, false, 10)]
 		[Description("")]
 		public virtual System.String DelayedActivityARGBCode
@@ -426,7 +426,7 @@ namespace BRARENIA.Entities
 		///		Gets or sets the StartedActivityARGBCode property. 
 		///		Represents the column: <c>StartedActivityARGBCode</c> in the database.
 		///	</summary>
-		[Bindable]
+		[Bindable(true)]
 		[DataObjectField(false, false, false, 10)]
 		[Description("")]
 		public virtual System.String StartedActivityARGBCode
@@ -461,7 +461,7 @@ namespace BRARENIA.Entities
 		///		Gets or sets the NewFaultARGBCode property. 
 		///		Represents the column: <c>NewFaultARGBCode</c> in the database.
 		///	</summary>
-		[Bindable]
+		[Bindable(true)]
 		[DataObjectField(false, false, false, 10)]
 		[Description("")]
 		public virtual System.String NewFaultARGBCode
@@ -496,7 +496,7 @@ namespace BRARENIA.Entities
 		///		Gets or sets the DelayedFaultARGBCode property. 
 		///		Represents the column: <c>DelayedFaultARGBCode</c> in the database.
 		///	</summary>
-		[Bindable]
+		[Bindable(true)]
 		[DataObjectField(false, false, false, 10)]
 		[Description("")]
 		public virtual System.String DelayedFaultARGBCode
@@ -531,7 +531,7 @@ namespace BRARENIA.Entities
 		///		Gets or sets the StartedFaultARGBCodess property. 
 		///		Represents the column: <c>StartedFaultARGBCodess</c> in the database.
 		///	</summary>
-		[Bindable]
+		[Bindable(true)]
 		[DataObjectField(false, false, false, 10)]
 		[Description("")]
 		public virtual System.String StartedFaultARGBCodess
@@ -566,7 +566,7 @@ namespace BRARENIA.Entities
 		///		Gets or sets the SelectedLocationNodeARGBCode property. 
 		///		Represents the column: <c>SelectedLocationNodeARGBCode</c> in the database.
 		///	</summary>
-		[Bindable]
+		[Bindable(true)]
 		[DataObjectField(false, false, false, 10)]
 		[Description("")]
 		public virtual System.String SelectedLocationNodeARGBCode
@@ -601,7 +601,7 @@ namespace BRARENIA.Entities
 		///		Gets or sets the SelectedLocationTextARGBCode property. 
 		///		Represents the column: <c>SelectedLocationTextARGBCode</c> in the database.
 		///	</summary>
-		[Bindable]
+		[Bindable(true)]
 		[DataObjectField(false, false, false, 10)]
 		[Description("")]
 		public virtual System.String SelectedLocationTextARGBCode
@@ -634,7 +634,7 @@ namespace BRARENIA.Entities
 		/// <summary>
 		/// 	Gets or sets the source User for UserId.
 		/// </summary>
-		[Bindable, XmlIgnore, Browsable(false)]
+		[Bindable(true), XmlIgnore, Browsable(false)]
 		public virtual User UserIdSource
 		{
 			get { return this._userIdSource; }

@@ -61,7 +61,7 @@ namespace BRARENIA.Entities
 				
 		#region Public Properties
 		
-		[Bindable]
+		[Bindable(true)]
 		[Description("")]
 		public virtual int Id
 		{ 
@@ -78,7 +78,7 @@ namespace BRARENIA.Entities
 		
 		
 		[Description("")]
-		[Bindable]
+		[Bindable(true)]
 		public virtual int ActivityFaultID
 		{ 
 			get { return _activityFaultID; }
@@ -94,7 +94,7 @@ namespace BRARENIA.Entities
 		
 		
 		[Description("")]
-		[Bindable]
+		[Bindable(true)]
 		public virtual string TaskFaultType
 		{
 			get { return _taskFaultType; }
@@ -111,7 +111,7 @@ namespace BRARENIA.Entities
 		}
 		
 		
-		[Bindable]
+		[Bindable(true)]
 		[Description("")]
 		public virtual DateTime? Date
 		{
@@ -128,7 +128,7 @@ namespace BRARENIA.Entities
 		
 		
 		[Description("")]
-		[Bindable]
+		[Bindable(true)]
 		public virtual int ActivityFault
 		{ 
 			get { return _activityFault; }
@@ -144,7 +144,7 @@ namespace BRARENIA.Entities
 		
 		
 		[Description("")]
-		[Bindable]
+		[Bindable(true)]
 		public virtual string MachineName
 		{
 			get { return _machineName; }
@@ -159,7 +159,7 @@ namespace BRARENIA.Entities
 		}
 		
 		
-		[Bindable]
+		[Bindable(true)]
 		[Description("")]
 		public virtual string LocationName
 		{
@@ -176,7 +176,7 @@ namespace BRARENIA.Entities
 		
 		
 		[Description("")]
-		[Bindable]
+		[Bindable(true)]
 		public virtual int LocationID
 		{ 
 			get { return _locationID; }

@@ -4,7 +4,6 @@ using System.Globalization;
 using System.ComponentModel;
 using Microsoft.Practices.ObjectBuilder;
 using Microsoft.Practices.EnterpriseLibrary.Caching;
-using Microsoft.Practices.EnterpriseLibrary.Caching.Expirations;
 using System.Xml.Serialization;
 using System.Collections.Generic;
 

@@ -66,7 +66,7 @@ namespace BRARENIA.Entities
 				
 		#region Public Properties
 		
-		[Bindable]
+		[Bindable(true)]
 		[Description("")]
 		public virtual int ActivityID
 		{ 
@@ -83,7 +83,7 @@ namespace BRARENIA.Entities
 		
 		
 		[Description("")]
-		[Bindable]
+		[Bindable(true)]
 		public virtual int FaultId
 		{ 
 			get { return _faultId; }
@@ -98,7 +98,7 @@ namespace BRARENIA.Entities
 		}
 		
 		
-		[Bindable]
+		[Bindable(true)]
 		[Description("")]
 		public virtual int ActivityFault
 		{ 
@@ -115,7 +115,7 @@ namespace BRARENIA.Entities
 		
 		
 		[Description("")]
-		[Bindable]
+		[Bindable(true)]
 		public virtual DateTime? Date
 		{
 			get { return _date; }
@@ -131,7 +131,7 @@ namespace BRARENIA.Entities
 		
 		
 		[Description("")]
-		[Bindable]
+		[Bindable(true)]
 		public virtual int SparePartID
 		{ 
 			get { return _sparePartID; }
@@ -146,7 +146,7 @@ namespace BRARENIA.Entities
 		}
 		
 		
-		[Bindable]
+		[Bindable(true)]
 		[Description("")]
 		public virtual string SparePartName
 		{
@@ -163,7 +163,7 @@ namespace BRARENIA.Entities
 		
 		
 		[Description("")]
-		[Bindable]
+		[Bindable(true)]
 		public virtual double? ConsumeAmount
 		{
 			get { return _consumeAmount; }
@@ -178,7 +178,7 @@ namespace BRARENIA.Entities
 		}
 		
 		
-		[Bindable]
+		[Bindable(true)]
 		[Description("")]
 		public virtual double? ConsumeAmountDirect
 		{
@@ -195,7 +195,7 @@ namespace BRARENIA.Entities
 		
 		
 		[Description("")]
-		[Bindable]
+		[Bindable(true)]
 		public virtual string LocationName
 		{
 			get { return _locationName; }
@@ -210,7 +210,7 @@ namespace BRARENIA.Entities
 		}
 		
 		
-		[Bindable]
+		[Bindable(true)]
 		[Description("")]
 		public virtual int LocationID
 		{ 

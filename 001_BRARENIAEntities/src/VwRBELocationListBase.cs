@@ -8,7 +8,6 @@ using System.Globalization;
 using System.Threading;
 using BRARENIA.Entities;
 using Microsoft.Practices.EnterpriseLibrary.Caching;
-using Microsoft.Practices.EnterpriseLibrary.Caching.Configuration;
 using System.Security.Cryptography;
 
 namespace BRARENIA.Entities

@@ -103,7 +103,7 @@ namespace BRARENIA.Entities
 		///
 		/// Table: "vwRBE_PlannedManHours_MachineLocation", Column: "MachineName", Data Type: "Nvarchar", .NET Type: "string".
 		/// </summary>
-		[Bindable()]
+		[Bindable(true)]
 		[Description("")]
 		public virtual string MachineName
 		{
@@ -125,7 +125,7 @@ namespace BRARENIA.Entities
 		///
 		/// Table: "vwRBE_PlannedManHours_MachineLocation", Column: "MachineNr", Data Type: "Nvarchar", .NET Type: "string".
 		/// </summary>
-		[Bindable()]
+		[Bindable(true)]
 		[Description("")]
 		public virtual string MachineNr
 		{
@@ -147,7 +147,7 @@ namespace BRARENIA.Entities
 		///
 		/// Table: "vwRBE_PlannedManHours_MachineLocation", Column: "ActivityFault", Data Type: "Int", .NET Type: "Int32".
 		/// </summary>
-		[Bindable()]
+		[Bindable(true)]
 		[Description("")]
 		public virtual int ActivityFault
 		{
@@ -169,7 +169,7 @@ namespace BRARENIA.Entities
 		///
 		/// Table: "vwRBE_PlannedManHours_MachineLocation", Column: "LocationName", Data Type: "Nvarchar", .NET Type: "string".
 		/// </summary>
-		[Bindable()]
+		[Bindable(true)]
 		[Description("")]
 		public virtual string LocationName
 		{
@@ -189,7 +189,7 @@ namespace BRARENIA.Entities
 		///
 		/// Table: "vwRBE_PlannedManHours_MachineLocation", Column: "LocationID", Data Type: "Int", .NET Type: "Int32".
 		/// </summary>
-		[Bindable()]
+		[Bindable(true)]
 		[Description("")]
 		public virtual int LocationID
 		{
@@ -211,7 +211,7 @@ namespace BRARENIA.Entities
 		///
 		/// Table: "vwRBE_PlannedManHours_MachineLocation", Column: "ManHoursDate", Data Type: "Datetime", .NET Type: "DateTime".
 		/// </summary>
-		[Bindable()]
+		[Bindable(true)]
 		[Description("")]
 		public virtual DateTime? ManHoursDate
 		{
@@ -238,7 +238,7 @@ namespace BRARENIA.Entities
 		///
 		/// Table: "vwRBE_PlannedManHours_MachineLocation", Column: "PlannedManHours", Data Type: "Float", .NET Type: "Double".
 		/// </summary>
-		[Bindable()]
+		[Bindable(true)]
 		[Description("")]
 		public virtual double? PlannedManHours
 		{
@@ -265,7 +265,7 @@ namespace BRARENIA.Entities
 		///
 		/// Table: "vwRBE_PlannedManHours_MachineLocation", Column: "UsedManHours", Data Type: "Float", .NET Type: "Double".
 		/// </summary>
-		[Bindable()]
+		[Bindable(true)]
 		[Description("")]
 		public virtual double? UsedManHours
 		{
@@ -290,7 +290,7 @@ namespace BRARENIA.Entities
 		///
 		/// Table: "vwRBE_PlannedManHours_MachineLocation", Column: "PlannedManHoursLeft", Data Type: "Float", .NET Type: "Double".
 		/// </summary>
-		[Bindable()]
+		[Bindable(true)]
 		[Description("")]
 		public virtual double? PlannedManHoursLeft
 		{

@@ -5,9 +5,7 @@ using System.Collections.Generic;
 
 using System.Xml.Serialization;
 
-using Brarenia.Data;
 
-using EntityCollection = System.Collections.Generic.List<BRARENIA.Core.BusinessObjects.VwRbeTopFaultType>;
 using EntityColumnCollection = System.Collections.Generic.List<BRARENIA.Entities.VwRBETopFaultTypeColumn>;
 
 #endregion

@@ -5,8 +5,6 @@ using System.Globalization;
 using System.Xml.Serialization;
 
 using Microsoft.Practices.EnterpriseLibrary.Caching;
-using Microsoft.Practices.EnterpriseLibrary.Caching.Expirations;
-using Microsoft.Practices.EnterpriseLibrary.Caching.BackingStoreImplementations;
 using Microsoft.Practices.ObjectBuilder;
 
 namespace BRARENIA.Entities

@@ -3,8 +3,6 @@ using System;
 using System.Globalization;
 using System.Xml.Serialization;
 using Microsoft.Practices.EnterpriseLibrary.Caching;
-using Microsoft.Practices.EnterpriseLibrary.Caching.Expirations;
-using Microsoft.Practices.EnterpriseLibrary.Common.Configuration;
 
 namespace BRARENIA.Entities 
 {	

@@ -5,9 +5,7 @@ using System.Collections.Generic;
 
 using System.Xml.Serialization;
 
-using Brarenia.Data;
 
-using EntityCollection = System.Collections.Generic.List<BRARENIA.Core.BusinessObjects.VwRbeUsedManHoursMachineLocation>;
 using EntityColumnCollection = System.Collections.Generic.List<BRARENIA.Entities.VwRBEUsedManHoursMachineLocationColumn>;
 
 #endregion

@@ -1,8 +1,6 @@
 namespace BRARENIA.Entities
 {
     using System;
-    using BRARENIA.Common;
-    using BRARENIA.Common.Attributes;
 
     #region Enum Declaration
     

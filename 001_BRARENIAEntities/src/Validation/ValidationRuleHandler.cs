@@ -1,4 +1,3 @@
-using BRARENIA.Common;
 
 namespace BRARENIA.Entities.Validation
 {

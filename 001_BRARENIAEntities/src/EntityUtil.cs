@@ -1,0 +1,24 @@
+using System;
+using System.Globalization;
+
+namespace BRARENIA.Entities
+{
+    /// <summary>
+    /// Conversion helpers for entity keys.
+    /// </summary>
+    public static class EntityUtil
+    {
+        /// <summary>
+        /// Converts a value to the given type, reading text in the invariant culture.
+        /// </summary>
+        public static object ChangeType(object value, Type conversionType)
+        {
+            if (value == null || value is DBNull) return null;
+            Type targetType = Nullable.GetUnderlyingType(conversionType) ?? conversionType;
+            if (targetType.IsInstanceOfType(value)) return value;
+            if (targetType.IsEnum) return Enum.Parse(targetType, value.ToString());
+            if (targetType == typeof(Guid)) return new Guid(value.ToString());
+            return Convert.ChangeType(value, targetType, CultureInfo.InvariantCulture);
+        }
+    }
+}
