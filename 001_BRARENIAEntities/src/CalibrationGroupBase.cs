@@ -20,13 +20,6 @@ using BRARENIA.Entities;
 
 namespace BRARENIA.Entities
 {
-	#region Entity Event Args and Event Handler 
-	/// <summary>
-	///  Represents the method that handles the <see cref="CalibrationGroup.ColumnChanging"/>, and 
-	///  <see cref="CalibrationGroup.ColumnChanged"/> events of a <see cref="CalibrationGroup"/> class.
-	/// </summary>
-	public delegate void CalibrationGroupEventHandler(object sender, CalibrationGroupEventArgs e);
-	#endregion
 
 	/// <summary>
 	/// This class is the base class for the Calibration Group implementation. 

@@ -109,15 +109,4 @@ namespace BRARENIA.Entities
 	///		A <see cref="StockChangeReasonEventArgs"/> that contains the event data.
 	///	</param>
 	public delegate void StockChangeReasonEventHandler(object sender, StockChangeReasonEventArgs e);
-
-    /// <summary>
-	///		Represents the method that will handle an event that has <see cref="StockChangeTypeEventArgs"/> data.
-	/// </summary>
-	/// <param name="sender">
-	///		The source of the event.
-	///	</param>
-	///	<param name="e">
-	///		A <see cref="StockChangeTypeEventArgs"/> that contains the event data.
-	///	</param>
-	public delegate void StockChangeTypeEventHandler(object sender, StockChangeTypeEventArgs e);
 }

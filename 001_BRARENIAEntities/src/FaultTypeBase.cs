@@ -656,11 +656,6 @@ namespace BRARENIA.Entities
 				this._entityId = value;
 			}
 		}
-		
-		IEntityKey IEntity.EntityId
-		{
-			get {return EntityId;}
-		}
 		#endregion IEntityId interface
 		
 		#region IEntityTrackingKey interface

@@ -836,4 +836,23 @@ namespace BRARENIA.Entities
 		#endregion Methods
 	}
 	#endregion
+
+	/// <summary>
+	///		Encapsulates the entity attributes and functionality of the "InputMaskType" table.
+	/// </summary>
+	[System.Serializable()]
+	[System.CLSCompliant(true)]
+	public class InputMaskType : InputMaskTypeBase
+	{	
+
+		#region Constructors
+		/// <summary>
+		///		Initializes a new instance of the <see cref="InputMaskType"/> class.
+		/// </summary>
+		public InputMaskType()
+		{
+		}
+
+		#endregion
+	} // End of InputMaskType Class
 }

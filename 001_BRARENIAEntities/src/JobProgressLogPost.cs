@@ -223,6 +223,42 @@ namespace BRARENIA.Entities
 			set {parentCollection = value as TList<JobProgressLogPost>;}
 		}
 		#endregion
+		#region IEntity tracking members
+		/// <summary>
+		/// Marks this instance to be deleted. Not supported for this entity.
+		/// </summary>
+		public void MarkToDelete()
+		{
+			throw new System.NotSupportedException();
+		}
+
+		/// <summary>
+		/// An object to pair with this instance. Not supported for this entity.
+		/// </summary>
+		public object Tag
+		{
+			get { throw new System.NotSupportedException(); }
+			set { throw new System.NotSupportedException(); }
+		}
+
+		/// <summary>
+		/// Whether the entity is tracked. Not supported for this entity.
+		/// </summary>
+		public bool IsEntityTracked
+		{
+			get { throw new System.NotSupportedException(); }
+			set { throw new System.NotSupportedException(); }
+		}
+
+		/// <summary>
+		/// The entity tracking key. Not supported for this entity.
+		/// </summary>
+		public string EntityTrackingKey
+		{
+			get { throw new System.NotSupportedException(); }
+			set { throw new System.NotSupportedException(); }
+		}
+		#endregion
 	}
 	#endregion
 }

@@ -1325,34 +1325,5 @@ namespace BRARENIA.Entities
 		#endregion Delegates		
 	}
 	
-	#region LocationEventArgs class
-
-	/// <summary>
-	/// Provides data for the ColumnChanged and ColumnChanging events
-	/// </summary>
-	public class LocationEventArgs : System.EventArgs
-	{
-
-		/// <summary>
-		/// Gets the column with changes.
-		/// </summary>
-		public LocationColumn Column { get; set; }
-
-		/// <summary>
-		/// Gets the new or changed value.
-		/// </summary>
-		public object Value { get; set; }
-
-		/// <summary>
-		/// Initializes a new instance of the <see cref="LocationEventArgs"/> class.
-		/// </summary>
-		public LocationEventArgs(LocationColumn column, object value)
-		{
-			// Value is the old value for ColumnChanging and the new value for ColumnChanged.
-			this.Column = column;
-			this.Value = value;
-		}
-	}
-	#endregion LocationEventArgs class
 
 }

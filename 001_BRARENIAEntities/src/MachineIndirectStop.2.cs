@@ -5,9 +5,8 @@ namespace BRARENIA.Entities
 	/// <summary>
 	/// Represents a row in the dbo.MachineIndirectStop table in the BrareNiaProduction database.
 	/// </summary>
-	[Serializable]
 	[System.CLSCompliant(true)]
-	public class MachineIndirectStop : MachineIndirectStopBase
+	public partial class MachineIndirectStop : MachineIndirectStopBase
 	{	
 		/// <summary>
 		/// Initializes a new instance of the <see cref="MachineIndirectStop"/> class.

@@ -95,4 +95,23 @@ namespace BRARENIA.Entities
 
 
 	#endregion
+
+	/// <summary>
+	///		Encapsulates the entity attributes and functionality of the "MeasuredParameterUnit" table.
+	/// </summary>
+	[System.Serializable()]
+	[System.CLSCompliant(true)]
+	public class MeasuredParameterUnit : MeasuredParameterUnitBase
+	{	
+
+		#region Constructors
+		/// <summary>
+		///		Initializes a new instance of the <see cref="MeasuredParameterUnit"/> class.
+		/// </summary>
+		public MeasuredParameterUnit()
+		{
+		}
+
+		#endregion
+	} // End of MeasuredParameterUnit Class
 }

@@ -5,37 +5,6 @@ using BRARENIA.Entities;
 
 namespace BRARENIA.Entities
 {
-#region PostalColumn Enum
-/// <summary>
-///  Enumerate the Postal columns.
-/// </summary>
-public enum PostalColumn : int
-{
-	/// <summary>
-	///  Columns: PostalId 
-	/// </summary>
-	[StringValue("[PostalId]")]
-	[EnumTextValue("PostalId")]
-	[EnumDbType(SqlDbType.Int)]
-	PostalId,
-				
-	/// <summary>
-	///  Columns: PostalPostal 
-	/// </summary>
-	[StringValue("[PostalPostal]")]
-	[EnumTextValue("PostalPostal")]
-	[EnumDbType(SqlDbType.VarChar)]
-	PostalPostal,
-				
-	/// <summary>
-	///  Columns: PostalCityId 
-	/// </summary>
-	[StringValue("[PostalCityId]")]
-	[EnumTextValue("PostalCityId")]
-	[EnumDbType(SqlDbType.Int)]
-	PostalCityId
-			}
-#endregion PostalColumn Enum
 
 #region PostalEventArgs class
 /// <summary>

@@ -122,7 +122,7 @@ namespace BRARENIA.Entities
 			// instance. Entities in the Added state stay tracked. This runs even when
 			// SuppressEntityEvents is set.
 			if(IsEntityTracked && this.EntityState != EntityState.Added)
-				this.EntityManager.StopTracking(this.EntityTrackingKey);
+				EntityManager.StopTracking(this.EntityTrackingKey);
 			
 			if (!SuppressEntityEvents)
 			{			

@@ -25,57 +25,7 @@ using BRARENIA.Entities.Validation;
 
 namespace BRARENIA.Entities
 {
-	#region SupplierPhoneEventArgs class
-
-	/// <summary>
-	/// Provides data for the ColumnChanging and ColumnChanged events.
-	/// </summary>
-	public class SupplierPhoneEventArgs : System.EventArgs
-	{	
-		/// <summary>
-		/// Initializes a new instance of the SupplierPhoneEventArgs class.
-		/// </summary>	/// <param name="column">The name of the column whose value is being changed.</param>
-		/// <param name="value">The new value for the column.</param>
-		public SupplierPhoneEventArgs(SupplierPhoneColumn column, object value)
-		{
-			// The property setters pass the value held before assignment when raising
-			// ColumnChanging, and the value just stored when raising ColumnChanged, so Value means
-			// different things in the two events.
-			this.column = column;
-			this.value = value;
-		}
-		
-		/// <summary>
-		/// Gets the associated <see cref="SupplierPhoneColumn"/> for this event.
-		/// </summary>
-		/// <value>The column name.</value>
-		public SupplierPhoneColumn Column { get { return column; } }
-		
-		/// <summary>
-		/// Gets the new value for this column.
-		/// </summary>
-		/// <value>The new value.</value>
-		public object Value { get { return value; } }
-		
-		/// <summary>
-		/// These initializers are always overwritten, because the only constructor assigns both
-		/// fields.
-		/// </summary>
-		private SupplierPhoneColumn column = SupplierPhoneColumn.SupplierPhoneID;
-
-		private object value = null;
-	}
-	#endregion	
 	
-	#region SupplierPhoneEventHandler delegate
-
-	/// <summary>
-	/// Represents the method that will handle the ColumnChanged and ColumnChanging events
-	/// raised for the class.
-	/// </summary>
-	public delegate void SupplierPhoneEventHandler(object sender, SupplierPhoneEventArgs e);
-
-	#endregion
 	
 	#region SupplierPhoneBase
 

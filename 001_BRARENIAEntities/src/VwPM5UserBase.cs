@@ -1131,6 +1131,16 @@ public abstract partial class VwPM5UserBase : IComparable, ICloneable, INotifyPr
 		}
 	}
 	#endregion
+	#region IComparable Members
+	/// <summary>
+	/// Comparing view rows is not supported.
+	/// </summary>
+	public virtual int CompareTo(object obj)
+	{
+		throw new NotSupportedException("Method currently not Supported.");
+	}
+	#endregion
+
 	#region To String Overrides
 	/// <summary>
 	/// Generates a string representation of this Instance

@@ -9,67 +9,6 @@ using Microsoft.Practices.ObjectBuilder;
 
 namespace BRARENIA.Entities
 {
-    #region VwRBEUsedEstimatedManHoursMachineActivityFaultLocationColumn Enum
-
-		/// <summary>
-		/// Enumerate the VwRBEUsedEstimatedManHoursMachineActivityFaultLocation columns.
-		/// </summary>
-		public enum VwRBEUsedEstimatedManHoursMachineActivityFaultLocationColumn
-		{
-			/// <summary>
-			/// MachineName : 
-			/// </summary>
-			[ColumnEnum("varchar", 255, 0, 0, false, false, true)]
-			MachineName,
-			/// <summary>
-			/// MachineNr : 
-			/// </summary>
-			[ColumnEnum("varchar", 40, 0, 0, false, false, true)]
-			MachineNr,
-			/// <summary>
-			/// ActivityFault : 
-			/// </summary>
-			[ColumnEnum("int", 4, 0, 0, false, false, false)]
-			ActivityFault,
-			/// <summary>
-			/// LocationName : 
-			/// </summary>
-			[ColumnEnum("varchar", 50, 0, 0, false, false, true)]
-			LocationName,
-			/// <summary>
-			/// LocationID : 
-			/// </summary>
-			[ColumnEnum("int", 4, 0, 0, false, false, false)]
-			LocationID,
-			/// <summary>
-			/// ManHoursDate : 
-			/// </summary>
-			[ColumnEnum("datetime", 8, 0, 0, true, false, false)]
-			ManHoursDate,
-			/// <summary>
-			/// PersonManHoursPlannedHours : 
-			/// </summary>
-			[ColumnEnum("float", 8, 0, 0, true, false, false)]
-			PersonManHoursPlannedHours,
-			/// <summary>
-			/// UsedManHours : 
-			/// </summary>
-			[ColumnEnum("float", 8, 0, 0, false, false, false)]
-			UsedManHours,
-			/// <summary>
-			/// Initials : 
-			/// </summary>
-			[ColumnEnum("varchar", 3, 0, 0, false, false, true)]
-			Initials,
-			/// <summary>
-			/// Unknown.
-			/// </summary>
-			[ColumnEnum("Unknown", 0, 0, 0, false, false, false)]
-			Unknown
-		}
-
-		#endregion
-
 	#region BaseClass
 
 	/// <summary>

@@ -521,6 +521,16 @@ namespace BRARENIA.Entities {
 
 		#endregion
 
+		#region IComparable Members
+		/// <summary>
+		/// Comparing view rows is not supported.
+		/// </summary>
+		public virtual int CompareTo(object obj)
+		{
+			throw new NotSupportedException("Method currently not Supported.");
+		}
+		#endregion
+
 		#region ToString Method
 		///<summary>
 		/// Creates a loggable string representation of this item.

@@ -1,0 +1,17 @@
+using System;
+
+namespace BRARENIA.Entities
+{
+    /// <summary>
+    /// Strongly typed Entity Object designed to represent data contained in a single row of the underlying <code>VwRBEUsedManHoursMachineLocation</code> table
+    /// in the underlying data storage mechanism.
+    /// </summary>
+    [Serializable, System.CLSCompliant(true)]
+    public class VwRBEUsedManHoursMachineLocation : VwRBEUsedManHoursMachineLocationBase
+    {
+        /// <summary>
+        /// Constructs an empty instance.
+        /// </summary>
+        public VwRBEUsedManHoursMachineLocation(): base() { }
+    }
+}

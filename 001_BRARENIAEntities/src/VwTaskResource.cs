@@ -1,0 +1,17 @@
+using System;
+
+namespace BRARENIA.Entities
+{
+    /// <summary>
+    /// Strongly typed Entity Object designed to represent data contained in a single row of the underlying <code>VwTaskResource</code> table
+    /// in the underlying data storage mechanism.
+    /// </summary>
+    [Serializable, System.CLSCompliant(true)]
+    public class VwTaskResource : VwTaskResourceBase
+    {
+        /// <summary>
+        /// Constructs an empty instance.
+        /// </summary>
+        public VwTaskResource(): base() { }
+    }
+}
