@@ -1,0 +1,53 @@
+using System;
+
+namespace BRARENIA.Entities
+{
+	/// <summary>
+	/// Provides data for the ColumnChanging and ColumnChanged events of a <see cref="SupplierSparePartBase"/>.
+	/// </summary>
+	public class SupplierSparePartEventArgs : System.EventArgs
+	{
+		private SupplierSparePartColumn column;
+		private object value;
+
+		/// <summary>
+		/// Initializes a new instance of the SupplierSparePartEventArgs class.
+		/// </summary>
+		/// <param name="column">The column concerned.</param>
+		public SupplierSparePartEventArgs(SupplierSparePartColumn column)
+		{
+			this.column = column;
+		}
+
+		/// <summary>
+		/// Initializes a new instance of the SupplierSparePartEventArgs class.
+		/// </summary>
+		/// <param name="column">The column concerned.</param>
+		/// <param name="value">The column's value.</param>
+		public SupplierSparePartEventArgs(SupplierSparePartColumn column, object value)
+		{
+			this.column = column;
+			this.value = value;
+		}
+
+		#region Properties
+
+		/// <summary>
+		/// Gets the column concerned.
+		/// </summary>
+		public SupplierSparePartColumn Column
+		{
+			get { return this.column; }
+		}
+
+		/// <summary>
+		/// Gets the column's value.
+		/// </summary>
+		public object Value
+		{
+			get { return this.value; }
+		}
+
+		#endregion
+	}
+}
