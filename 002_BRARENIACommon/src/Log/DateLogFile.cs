@@ -358,6 +358,7 @@ namespace BRARENIA.Common.Log
 			{
 				this._fileStream.Close();
 				this._fileStream = null;
+				this._streamWriter = null;
 
 				//delete the file if it is empty
 				if (new FileInfo(this._fileName).Length <= 3)

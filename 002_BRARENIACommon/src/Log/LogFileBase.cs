@@ -19,6 +19,7 @@ namespace BRARENIA.Common.Log
 		private bool m_MultiThread; //indicates whether the log file can be accessed from multiple threads.
 		private bool m_FlushOnWrite; //indicates to flush the buffer everytime there is a write. This will cause new content always be visible to the external world, but the performance can be low.
 		private int m_MaxCharecters; //maximum charecters allowed to buffer in memory.
+		private FileWriteInfo m_FileWriteInfo; //what WriteLine and WriteLineFormat write at the start of each line.
 
 		private Timer m_FlushTimer; //the timer to auto flush the StreamWriter
 
@@ -80,6 +81,19 @@ namespace BRARENIA.Common.Log
 		/// <param name="minutesFlushInterval">Interval for log file to flush the buffer out in minutes (0 for diable, -1 for flush on write)</param>
 		public LogFileBase(string fileName, bool newFile, bool multithread, int minutesFlushInterval) : this(fileName, newFile, multithread, minutesFlushInterval, 0, Encoding.UTF8)
 		{
+		}
+
+		/// <summary>
+		/// Create a new LogFile instance whose WriteLine and WriteLineFormat lines start with the given information.
+		/// </summary>
+		/// <param name="fileName">Name of the log file.</param>
+		/// <param name="newFile">Whether or not to create a new log file each time the application is started.</param>
+		/// <param name="multithread">Is the Log Class going to be accessed from multiple thread.</param>
+		/// <param name="fileWriteInfo">What to write at the start of each line.</param>
+		public LogFileBase(string fileName, bool newFile, bool multithread, FileWriteInfo fileWriteInfo)
+			: this(fileName, newFile, multithread, 0)
+		{
+			m_FileWriteInfo = fileWriteInfo;
 		}
 
         private StringBuilder m_sb = new StringBuilder(); 
@@ -224,6 +238,7 @@ namespace BRARENIA.Common.Log
 				try
 				{
 					Monitor.Enter(this.m_sb, ref lockTaken);
+					this.AppendLineInfo();
 					this.m_sb.Append(text);
 					this.m_sb.Append("\r\n");
 					FlushCheck();
@@ -235,6 +250,7 @@ namespace BRARENIA.Common.Log
 			}
 			else
 			{
+				this.AppendLineInfo();
 				this.m_sb.Append(text);
 				this.m_sb.Append("\r\n");
 				FlushCheck();
@@ -342,6 +358,7 @@ namespace BRARENIA.Common.Log
 				try
 				{
 					Monitor.Enter(this.m_sb, ref lockTaken);
+					this.AppendLineInfo();
 					this.m_sb.AppendFormat(format, args);
 					this.m_sb.Append("\r\n");
 					FlushCheck();
@@ -353,9 +370,20 @@ namespace BRARENIA.Common.Log
 			}
 			else
 			{
+				this.AppendLineInfo();
 				this.m_sb.AppendFormat(format, args);
 				this.m_sb.Append("\r\n");
 				FlushCheck();
+			}
+		}
+
+		private void AppendLineInfo()
+		{
+			if (this.m_FileWriteInfo == FileWriteInfo.CurrentThreadNameDate)
+			{
+				Thread thread = Thread.CurrentThread;
+				this.m_sb.Append(DateTime.Now.ToString("yyyy'-'MM'-'dd " + m_TimeFormat + " "));
+				this.m_sb.Append("[" + (thread.Name ?? thread.ManagedThreadId.ToString()) + "] ");
 			}
 		}
 
