@@ -40,7 +40,7 @@ namespace BRARENIA.Common.Utilities
             //Check if the filename exists in the root directory...
             string fullFilePath = path + "\\" + fileName;
             System.IO.FileInfo fileInfo = new System.IO.FileInfo(fullFilePath);
-            string filenameOnly = fileName.Substring(0, fileName.LastIndexOf("."));
+            string filenameOnly = fileName.LastIndexOf(".") < 0 ? fileName : fileName.Substring(0, fileName.LastIndexOf("."));
             string filenameExtension = fileInfo.Extension;
 
             int incrementer=0;
