@@ -122,7 +122,7 @@ namespace TdsServer
 						case Login7: reply = TdsReply.LoginAck(); break;
 						case SqlBatch: reply = Answer(QueryText(message)); break;
 						case Attention: reply = TdsReply.Done(0x0020, 0, 0); break;
-						default: reply = TdsReply.Error("Message type 0x" + type.ToString("X2") + " is not supported.") ; break;
+						default: reply = TdsReply.Error("Message type 0x" + type.ToString("X2") + " is not supported."); break;
 					}
 					WriteMessage(stream, reply);
 				}
