@@ -11,8 +11,6 @@ namespace BRARENIA.Tests.Servers
 	public sealed class LdapDirectory : IDisposable
 	{
 		private const string Suffix = "dc=brarenia,dc=test";
-		private const string RootDn = "cn=admin," + Suffix;
-		private const string RootPassword = "secret";
 
 		private readonly ServerProcess _server;
 
@@ -37,8 +35,6 @@ namespace BRARENIA.Tests.Servers
 				"moduleload back_mdb",
 				"database mdb",
 				"suffix \"" + Suffix + "\"",
-				"rootdn \"" + RootDn + "\"",
-				"rootpw " + RootPassword,
 				"directory " + database) + "\n");
 			string ldif = Path.Combine(folder, "entries.ldif");
 			File.WriteAllText(ldif, "dn: " + Suffix + "\nobjectClass: dcObject\nobjectClass: organization\no: BRARENIA\ndc: brarenia\n\n" + entries);
@@ -60,11 +56,13 @@ namespace BRARENIA.Tests.Servers
 		}
 
 		/// <summary>
-		/// Finds one entry with System.DirectoryServices, bound as the directory's administrator; null when none matches.
+		/// Finds one entry with System.DirectoryServices, bound anonymously; null when none matches.
+		/// (Bound with a name, Mono's LDAP client at times throws NullReferenceException on Dispose, in a race
+		/// between its unbind and its reader thread; an anonymous bind sends no unbind.)
 		/// </summary>
 		public SearchResult FindOne(string filter)
 		{
-			using (DirectoryEntry root = new DirectoryEntry("LDAP://127.0.0.1:" + _server.Port + "/" + Suffix, RootDn, RootPassword, AuthenticationTypes.None))
+			using (DirectoryEntry root = new DirectoryEntry("LDAP://127.0.0.1:" + _server.Port + "/" + Suffix, null, null, AuthenticationTypes.None))
 			using (DirectorySearcher searcher = new DirectorySearcher(root, filter))
 			{
 				searcher.ClientTimeout = TimeSpan.FromSeconds(10);
