@@ -16,8 +16,6 @@ namespace BRARENIA.Entities
             if (value == null || value is DBNull) return null;
             Type targetType = Nullable.GetUnderlyingType(conversionType) ?? conversionType;
             if (targetType.IsInstanceOfType(value)) return value;
-            if (targetType.IsEnum) return Enum.Parse(targetType, value.ToString());
-            if (targetType == typeof(Guid)) return new Guid(value.ToString());
             return Convert.ChangeType(value, targetType, CultureInfo.InvariantCulture);
         }
     }
