@@ -100,6 +100,7 @@ namespace BRARENIA.Entities
         /// </summary>
         public int Find(PropertyDescriptor property, object key)
         {
+            key = EntityUtil.ChangeType(key, property.PropertyType);
             for (int i = 0; i < Count; i++)
             {
                 if (object.Equals(property.GetValue(this[i]), key)) return i;

@@ -2,6 +2,7 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using BRARENIA.Common.Utilities;
+using BRARENIA.Entities;
 using Xunit;
 
 namespace BRARENIA.Tests.Common
@@ -73,6 +74,12 @@ namespace BRARENIA.Tests.Common
 			ControlUtility.SelectRowInDatagridViewById(grid, "id", "5");
 			Assert.True(grid.Rows[0].Selected);
 			Assert.False(grid.Rows[1].Selected);
+
+			TList<Location> locations = new TList<Location> { new Location { LocationID = 3 }, new Location { LocationID = 5 } };
+			DataGridView entityGrid = new DataGridView { BindingContext = new BindingContext(), AllowUserToAddRows = false, DataSource = locations };
+			entityGrid.ClearSelection();
+			ControlUtility.SelectRowInDatagridViewById(entityGrid, "LocationID", "5");
+			Assert.True(entityGrid.Rows[1].Selected);
 		}
 
 		[Fact]
