@@ -688,6 +688,7 @@ namespace BRARENIA.Common.Utilities
 			cmb.DisplayMember="display";
 			cmb.ValueMember="value";
 			cmb.DataSource=rt;        		
+			cmb.SelectedItem = SetComboBoxSelectedbyValue(cmb, selectedValue);
 		}
 
 		#region TreeView functions
@@ -739,6 +740,7 @@ namespace BRARENIA.Common.Utilities
 
 		public static void FocusCursorToDialog(Form form)
 		{
+			form.Activate();
 		}
 
 

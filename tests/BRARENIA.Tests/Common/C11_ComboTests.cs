@@ -150,6 +150,9 @@ namespace BRARENIA.Tests.Common
 			ControlUtility.BoolDropDownList(combo, 1, "Yes", "No", "(any)");
 
 			Assert.Equal(new[] { "(any)=2", "Yes=1", "No=0" }, Texts(combo));
+			Assert.Equal("Yes", combo.Text);
+			ControlUtility.BoolDropDownList(combo, 5, "Yes", "No", "(any)");
+			Assert.Equal("(any)", combo.Text);
 			Assert.Equal("No", ((AddValue)ControlUtility.SetComboBoxSelectedbyValue(combo, 0)).Display);
 			Assert.Equal("(any)", ((AddValue)ControlUtility.SetComboBoxSelectedbyValue(combo, 5)).Display);
 			Assert.Null(ControlUtility.SetComboBoxSelectedbyValue(new ComboBox(), 1));
