@@ -19,7 +19,7 @@ namespace BRARENIA.Entities
 		private  string tableName;
 		private bool isDirty, isNew, isDeleted, isValid;
 		private EntityState entityState;
-		private TList<JobProgressLogPost> parentCollection;
+		private TList<PurchaseOrderInvoiceNumber> parentCollection;
 		
 		
 		#endregion
@@ -129,7 +129,7 @@ namespace BRARENIA.Entities
 		public object ParentCollection
 		{
 			get {return this.parentCollection;}
-			set {this.parentCollection = value as TList<JobProgressLogPost>;}
+			set {this.parentCollection = value as TList<PurchaseOrderInvoiceNumber>;}
 		}
 		
 		/// <summary>

@@ -123,6 +123,8 @@ namespace BRARENIA.Tests.Entities
         {
             Assert.Equal(new[] { "ServiceTypeID", "ServiceTypeName", "ServiceTypeDescription" }, new ServiceType().TableColumns);
             Assert.Single(new SupplierCurrency().TableColumns);
+            TList<PurchaseOrderInvoiceNumber> invoices = new TList<PurchaseOrderInvoiceNumber> { new PurchaseOrderInvoiceNumber() };
+            Assert.Same(invoices, invoices[0].ParentCollection);
             Assert.Throws<NotSupportedException>(() => new ChecklistItem().Tag);
         }
     }
