@@ -47,7 +47,7 @@ namespace TdsServer
 		}
 
 		/// <summary>
-		/// The LOGIN7 reply: LOGINACK for TDS 7.4, the database ENVCHANGE, and DONE.
+		/// The LOGIN7 reply: LOGINACK for TDS 7.4, the database and collation ENVCHANGEs, and DONE.
 		/// </summary>
 		public static byte[] LoginAck()
 		{
@@ -65,6 +65,8 @@ namespace TdsServer
 			WriteBVarChar(env, "master");
 			WriteBVarChar(env, "master");
 			WriteToken(reply, EnvChangeToken, env.ToArray());
+			// SQL collation: LCID 0x0409, case-insensitive, sort id 0x34; no old value
+			WriteToken(reply, EnvChangeToken, new byte[] { 0x07, 0x05, 0x09, 0x04, 0xD0, 0x00, 0x34, 0x00 });
 
 			WriteDone(reply, 0, 0, 0);
 			return reply.ToArray();

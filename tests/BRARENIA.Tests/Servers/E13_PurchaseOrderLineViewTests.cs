@@ -12,7 +12,8 @@ namespace BRARENIA.Tests.Servers
 {
 	public class E13_PurchaseOrderLineViewTests : IDisposable
 	{
-		private const string Columns = "POLineId\tOrderedQty\tOrderedPrice\tDeliveryDate\tDiscount\tStoreId\tExpectedDeliveryDate\tReceivedQty\tReceivedPrice\tReceivedDate\tJobNo"
+		// one header differs in case from the name Load reads, as SQL Server's case-insensitive collation allows
+		private const string Columns = "POLINEID\tOrderedQty\tOrderedPrice\tDeliveryDate\tDiscount\tStoreId\tExpectedDeliveryDate\tReceivedQty\tReceivedPrice\tReceivedDate\tJobNo"
 			+ "\tPOLineReceiveUserId\tPOLineReceiveUserInitials\tPOHeaderId\tPONumber\tSupplierReference\tPOHeaderRequestUserId\tPOHeaderRequestUserInitials\tDateSent"
 			+ "\tPOLineAccountId\tPOLineAccountNo\tPOHeaderAccountId\tPOHeaderAccountNo\tSparePartID\tSparePartNo\tSparePartTypeNo\tSparePartName\tSparePartNote\tPurchaseOrderLineComment";
 
