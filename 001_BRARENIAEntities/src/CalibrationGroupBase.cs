@@ -809,14 +809,15 @@ namespace BRARENIA.Entities
 			#endregion
 			#region Clone Method
 			/// <summary>
-			/// Copies only the ID and name; the clone's child-list fields stay null until they are
-			/// read, and then they read as new empty lists.
+			/// Copies the ID and name, and shares the same child-list references with the clone.
 			/// </summary>
 			public object Clone()
 			{
 				CalibrationGroupEntityData _tmp = new CalibrationGroupEntityData();
 				_tmp.CalibrationGroupID = this.CalibrationGroupID;
 				_tmp.CalibrationGroupName = this.CalibrationGroupName;
+				_tmp.taskCalibrationGroupID = this.taskCalibrationGroupID;
+				_tmp.calibrationGroupFieldCalibrationGroupID = this.calibrationGroupFieldCalibrationGroupID;
 
 				return _tmp;
 			}
