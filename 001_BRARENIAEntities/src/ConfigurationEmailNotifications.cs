@@ -28,7 +28,7 @@ namespace BRARENIA.Entities
 		private System.Boolean _EmailOnChangedExpectedFinishDate;
 		// end property private members
 		
-		private string tableName;
+		private string tableName = "ConfigurationEmailNotifications";
 		
 		private bool isDirty,isNew,isDeleted,isValid;
 		private BRARENIA.Entities.EntityState entityState;
@@ -189,7 +189,7 @@ namespace BRARENIA.Entities
 			get
 			{
 				const string tableColumns = "SMTPServerName,  SMTPServerPortNr, SMTPServerEnableSSL, DefaultSenderAccount, DefaultAccountPassword, DefaultGlobalRecepient, EmailOnNewFault, EmailOnFinishedActivity, EmailOnFinishedFault, EmailOnChangedExpectedFinishDate";
-				return new string[] { tableColumns };
+				return tableColumns.Split(new char[] { ',', ' ' }, StringSplitOptions.RemoveEmptyEntries);
 			}
 		}
 		#endregion
