@@ -11,7 +11,7 @@ namespace BRARENIA.Entities
 		///<summary>
 		/// Overloaded Constructor.
 		///</summary>
-		public ConsumptionComparer() { }
+		public ConsumptionComparer() { whichComparison = ConsumptionColumn.ConsumeID; }
 			
 		///<summary>
 		/// Overloaded Constructor. Specifies which <see cref="ConsumptionColumn"/> on which to make comparisons.
