@@ -384,6 +384,7 @@ namespace BRARENIA.Entities
 			{
 				// Clone copies the id, text and date but not the calibration group field list.
 				backupData = entityData.Clone() as CustomFieldGroupFieldTypeEntityData;
+				backupData.CalibrationGroupFieldCollection = entityData.CalibrationGroupFieldCollection;
 				inTxn = true;
 			}
 		}
