@@ -1087,6 +1087,7 @@ namespace BRARENIA.Entities
 				_tmp.LocationSpareParts = this.LocationSpareParts;
 				_tmp.LocationSuppliers = this.LocationSuppliers;
 				_tmp.LocationActivitiesFaults = this.LocationActivitiesFaults;
+				_tmp.customFilterDetailCustomFilterId = this.customFilterDetailCustomFilterId;
 				return _tmp;
 			}
 			
