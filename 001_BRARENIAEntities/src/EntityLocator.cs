@@ -59,6 +59,7 @@ namespace BRARENIA.Entities
 	    	sb.Append(type.Name);
 	    	for(int i=0; i<pkItems.Length; i++)
 	    	{
+	    		if(i > 0) sb.Append('|');
 	    		if(!(pkItems[i] == null))
 				sb.Append(pkItems[i].ToString());
 	    	}

@@ -37,7 +37,7 @@ namespace BRARENIA.Tests.Entities
             locator.Add(key, account);
             locator.Add("list", list);
 
-            Assert.Equal("Account4b", key);
+            Assert.Equal("Account4||b", key);
             Assert.True(locator.Contains(key, SearchMode.Local));
             Assert.False(locator.Contains("Account5", SearchMode.Local));
             Assert.Same(account, locator.Get(key, SearchMode.Local));
