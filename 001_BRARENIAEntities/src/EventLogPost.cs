@@ -220,10 +220,10 @@ namespace BRARENIA.Entities
 		{
 			get
 			{
-				// One string of comma-separated names in a single-element array, rebuilt on each
+				// One element per column name, rebuilt on each
 				// read.
 				return new	string[]{
-				"EventLogID, EventLogRegistered, EventLogInternalID, EventLogEventType, EventLogEditedFieldName, EventLogEditedFieldOriginalValue, EventLogEditedFieldNewValue, EventLogEventDescription, EventLogEventDescription, EventLogUserInitials"};
+				"EventLogID", "EventLogRegistered", "EventLogInternalID", "EventLogExternalID", "EventLogEventType", "EventLogEditedFieldName", "EventLogEditedFieldOriginalValue", "EventLogEditedFieldNewValue", "EventLogEventDescription", "EventLogUserInitials"};
 			}
 		}
 		
