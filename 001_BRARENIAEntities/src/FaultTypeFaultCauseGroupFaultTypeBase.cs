@@ -87,7 +87,7 @@ namespace BRARENIA.Entities
             get
             {
 				if (this.entityTrackingKey == null)
-                    this.entityTrackingKey = "FaultTypeFaultCauseGroupFaultType" + this.FaultTypeFaultCauseGroupId.ToString()+ this.FaultTypeId.ToString();
+                    this.entityTrackingKey = "FaultTypeFaultCauseGroupFaultType" + this.FaultTypeFaultCauseGroupId.ToString() + "|" + this.FaultTypeId.ToString();
                 return this.entityTrackingKey; 
             }
             set
