@@ -194,7 +194,7 @@ namespace BRARENIA.Entities
 			get
 			{
 				string[] _tableColumns = {
-					" JobProgressLogID,  JobProgressLogActivityFaultID, JobProgressLogCreatorId, JobProgressLogCreationDate, PriorityCodeActivityPriority, PriorityCodeFaultPriority, PriorityCodeNotifyEmailNotificationRecepient"
+					"JobProgressLogID", "JobProgressLogActivityFaultID", "JobProgressLogCreatorId", "JobProgressLogCreationDate", "JobProgressLogContent"
 				};
 				
 				return _tableColumns;
