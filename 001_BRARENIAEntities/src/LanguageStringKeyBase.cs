@@ -297,8 +297,8 @@ namespace BRARENIA.Entities
 			// CancelEdit returns to the state from the first call.
 			if(!inTxn)
 			{
-				// The snapshot copies only the id and name; the translation list is not part of
-				// it.
+				// The snapshot copies the id and name and keeps a reference to the translation
+				// list.
 				this.backupData = this.entityData.Clone() as LanguageStringKeyEntityData;
 				inTxn = true;
 			}
@@ -660,18 +660,19 @@ namespace BRARENIA.Entities
 			/// </summary>
 			public System.String LanguageStringKeyName = string.Empty;
 			/// <summary>
-			/// Backing list for translations; left out of Clone and created on first read.
+			/// Backing list for translations; shared by Clone and created on first read.
 			/// </summary>
 			private TList<LanguageStringTranslation> languageStringTranslationLanguageStringKeyId;
 
 			#region ICloneable Members
 			public object Clone()
 			{
-				// Copies id and name only; the copy's translation list starts null and is created
-				// empty on its first read.
+				// Copies id and name and shares the translation list reference; a list not yet
+				// created stays null and is created empty on its first read.
 				LanguageStringKeyEntityData _entityData = new LanguageStringKeyEntityData();
 				_entityData.LanguageStringKeyId = LanguageStringKeyId;
 				_entityData.LanguageStringKeyName = LanguageStringKeyName;
+				_entityData.languageStringTranslationLanguageStringKeyId = languageStringTranslationLanguageStringKeyId;
 				return _entityData;
 			}
 			#endregion
