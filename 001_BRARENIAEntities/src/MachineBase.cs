@@ -1465,6 +1465,12 @@ namespace BRARENIA.Entities
 		{
 			if(inTxn)
 			{
+				this.backupData.IndirectStopCollection = this.entityData.IndirectStopCollection;
+				this.backupData.TaskCollection = this.entityData.TaskCollection;
+				this.backupData.FaultCollection = this.entityData.FaultCollection;
+				this.backupData.UserGroupMachineCollection = this.entityData.UserGroupMachineCollection;
+				this.backupData.EnclosureCollection = this.entityData.EnclosureCollection;
+				this.backupData.MachineSparePartCollection = this.entityData.MachineSparePartCollection;
 				this.entityData = this.backupData;
 				this.backupData = null;
 				inTxn = false;
