@@ -162,7 +162,7 @@ namespace BRARENIA.Entities
 			get
 			{
 				string[] _tableColumns = {
-					"MachineStatusID,  MachineStatusName, MachineStatusDescription"
+					"MachineStatusID", "MachineStatusName", "MachineStatusDescription"
 				};
 				
 				return _tableColumns;
