@@ -643,7 +643,7 @@ namespace BRARENIA.Entities
 			get
 			{
 				if (entityTrackingKey == null)
-					entityTrackingKey = "MachineTypeFaultTypeFaultCauseGroup" + MachineTypeId.ToString() + FaultTypeFaultCauseGroupId.ToString();
+					entityTrackingKey = "MachineTypeFaultTypeFaultCauseGroup" + MachineTypeId.ToString() + "|" + FaultTypeFaultCauseGroupId.ToString();
 				return entityTrackingKey;
 			}
 			set
