@@ -25,7 +25,7 @@ namespace BRARENIA.Entities
 		private DateTime _dateOfEffect;
 		private int _genericCostId;
 		private decimal _cost;
-		private string tableName;
+		private string tableName = "ManHourCost";
 		private bool isDirty;
 		private bool isNew;
 		private bool isDeleted;
@@ -227,7 +227,7 @@ namespace BRARENIA.Entities
 			{ 
 				return new string[]
 				{
-					" UserCostID,  UserID, DateOfEffect, GenericCostId,  Cost"
+					"UserCostID", "UserID", "DateOfEffect", "GenericCostId", "Cost"
 				}; 
 			}
 		}
