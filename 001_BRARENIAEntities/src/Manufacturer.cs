@@ -1191,6 +1191,8 @@ namespace BRARENIA.Entities
 				clone.DateModified = this.DateModified;
 				clone.ModifiedBy = this.ModifiedBy;
 				clone.ManufacturerNumber = this.ManufacturerNumber;
+				clone.sparePartSparePartManufacturerID = this.sparePartSparePartManufacturerID;
+				clone.machineMachineManufacturerID = this.machineMachineManufacturerID;
 				return clone;
 			}
 			#endregion ICloneable
