@@ -35,6 +35,7 @@ namespace BRARENIA.Entities
         public string PostingUserInitialsAndPostTime
         {
             get {
+                if (!this.PostingDate.HasValue) return String.Format("{0} - {1}", this.NoticeBoardNoteTitle, this.PostingUserInitials);
                 DateTime postDate = new DateTime(this.PostingDate.Value.Year, this.PostingDate.Value.Month, this.PostingDate.Value.Day, this.PostingDate.Value.Hour, this.PostingDate.Value.Minute, 0);
                 string value = postDate.Date.ToShortDateString();
                 string val = value + " " + postDate.ToString("HH:mm");

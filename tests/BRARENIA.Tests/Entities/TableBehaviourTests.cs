@@ -72,7 +72,7 @@ namespace BRARENIA.Tests.Entities
             note.NoticeBoardNoteTitle = "Shift";
             note.PostingUserInitials = "AB";
             note.PostingDate = null;
-            Assert.Throws<InvalidOperationException>(() => note.PostingUserInitialsAndPostTime);
+            Assert.Equal("Shift - AB", note.PostingUserInitialsAndPostTime);
 
             DateTime posted = new DateTime(2026, 3, 4, 5, 6, 7);
             note.PostingDate = posted;
