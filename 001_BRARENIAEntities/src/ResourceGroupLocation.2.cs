@@ -10,7 +10,7 @@ namespace BRARENIA.Entities
 	/// </summary>
 	[Serializable]
 	[System.CLSCompliant(true)]
-	public class ResourceGroupLocation : ResourceGroupLocationBase
+	public partial class ResourceGroupLocation : ResourceGroupLocationBase
 	{	
 		
 		#region CONSTRUCTORS
