@@ -289,7 +289,7 @@ namespace BRARENIA.Entities
 			/// Member for SparePartStatusId property
 			/// </summary>
 			[EnumTextValue(@"SparePartStatusID")]
-			[ColumnEnum(@"SparePartStatusID", typeof(System.Int32), System.Data.DbType.Int32, true, true, false)]
+			[ColumnEnum(@"SparePartStatusID", typeof(System.Int32), System.Data.DbType.Int32, true, false, false)]
 			SparePartStatusID = 1,
 			/// <summary>
 			/// Member for SparePartStatusName property
