@@ -59,12 +59,13 @@ namespace BRARENIA.Entities
 			private TList<SparePartStock> sparePartStockSparePartStockStockID;
 
 			/// <summary>
-			/// The clone gets only the six column values; its two child lists stay null until their
-			/// getters first create them.
+			/// The clone gets the six column values and shares the same two child list references.
 			/// </summary>
 			public object Clone()
 			{
 				StockBase.StockEntityData newData = new StockBase.StockEntityData();
+				newData.stockLocationStockLocationStockId = this.stockLocationStockLocationStockId;
+				newData.sparePartStockSparePartStockStockID = this.sparePartStockSparePartStockStockID;
 				newData.StockId = this.StockId;
 				newData.StockName = this.StockName;
 				newData.StockAreaLabel = this.StockAreaLabel;
