@@ -55,7 +55,7 @@ namespace BRARENIA.Entities
 			///ConversionRate
 			///</summary>
 			[EnumTextValue("ConversionRate")]
-			[ColumnEnum("ConversionRate", typeof(System.Double), DbType.Double, false, false, false)]
+			[ColumnEnum("ConversionRate", typeof(System.Decimal), DbType.Decimal, false, false, false)]
 			ConversionRate = 3,
 			///<summary>
 			///IsSystemCurrency
@@ -221,14 +221,13 @@ namespace BRARENIA.Entities
 		{
 			get
 			{
-				// Builds a new one-element array on each call; its single string is the whole
-				// comma-separated column list, not one entry per column.
+				// Builds a new array on each call, with one entry per column.
 				return new	string[]{
-				"SupplierCurrencyID, " +
-				" CurrencyCode," +
-				" ConversionRate," +
-				" IsSystemCurrency," +
-				" Description"};
+				"SupplierCurrencyID",
+				"CurrencyCode",
+				"ConversionRate",
+				"IsSystemCurrency",
+				"Description"};
 			}
 		}
 		

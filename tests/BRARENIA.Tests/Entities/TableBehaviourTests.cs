@@ -122,7 +122,7 @@ namespace BRARENIA.Tests.Entities
         public void E12_PlainRecordsListTheirColumns()
         {
             Assert.Equal(new[] { "ServiceTypeID", "ServiceTypeName", "ServiceTypeDescription" }, new ServiceType().TableColumns);
-            Assert.Single(new SupplierCurrency().TableColumns);
+            Assert.Equal(5, new SupplierCurrency().TableColumns.Length);
             TList<PurchaseOrderInvoiceNumber> invoices = new TList<PurchaseOrderInvoiceNumber> { new PurchaseOrderInvoiceNumber() };
             Assert.Same(invoices, invoices[0].ParentCollection);
             Assert.Throws<NotSupportedException>(() => new ChecklistItem().Tag);
