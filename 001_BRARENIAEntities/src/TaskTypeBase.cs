@@ -415,6 +415,7 @@ namespace BRARENIA.Entities
 			{
 				// Swapping in the snapshot restores all columns at once without running the
 				// setters, so no column events fire on cancel.
+				this.backupData.TaskCollection = this.entityData.TaskCollection;
 				this.entityData = this.backupData;
 				this.backupData = null;
 				this.inTxn = false;
