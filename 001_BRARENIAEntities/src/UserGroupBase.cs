@@ -422,6 +422,12 @@ namespace BRARENIA.Entities
 				clone.Name = this.Name;
 				clone.Description = this.Description;
 				clone.DateCreated = this.DateCreated;
+				clone.userGroupPermissionUserGroupID = this.userGroupPermissionUserGroupID;
+				clone.userGroupLocationUserGroupLocationUserGroupId = this.userGroupLocationUserGroupLocationUserGroupId;
+				clone.userGroupClientSubTabUserGroupId = this.userGroupClientSubTabUserGroupId;
+				clone.userGroupClientMainTabUserGroupId = this.userGroupClientMainTabUserGroupId;
+				clone.userGroupMachineUserGroupMachineUserGroupId = this.userGroupMachineUserGroupMachineUserGroupId;
+				clone.userGroupMemberUserGroupID = this.userGroupMemberUserGroupID;
 				
 				return clone;				
 			}
