@@ -118,7 +118,7 @@ namespace BRARENIA.Entities
 			get { return _date; }
 			set 
 			{
-				if (_date == value && Date != null)
+				if (_date == value)
 					return;
 				_date = value; 
 				this._isDirty = true;
