@@ -397,23 +397,25 @@ namespace BRARENIA.Entities
             {
                 PropertyChangedEventHandler handler = this.OnPropertyChangedDelegate;
                 PropertyChangedEventHandler newHandler;
+                PropertyChangedEventHandler snapshot;
                 do
                 {
-                    newHandler = handler;
-                    newHandler = (PropertyChangedEventHandler) Delegate.Combine(newHandler, value);
-                    handler = System.Threading.Interlocked.CompareExchange<PropertyChangedEventHandler>(ref this.OnPropertyChangedDelegate, newHandler, handler);
-                } while(handler != newHandler);
+                    snapshot = handler;
+                    newHandler = (PropertyChangedEventHandler) Delegate.Combine(snapshot, value);
+                    handler = System.Threading.Interlocked.CompareExchange<PropertyChangedEventHandler>(ref this.OnPropertyChangedDelegate, newHandler, snapshot);
+                } while((object)handler != (object)snapshot);
             }
             remove
             {
                 PropertyChangedEventHandler handler = this.OnPropertyChangedDelegate;
                 PropertyChangedEventHandler newHandler;
+                PropertyChangedEventHandler snapshot;
                 do
                 {
-                    newHandler = handler;
-                    newHandler = (PropertyChangedEventHandler) Delegate.Remove(newHandler, value);
-                    handler = System.Threading.Interlocked.CompareExchange<PropertyChangedEventHandler>(ref this.OnPropertyChangedDelegate, newHandler, handler);
-                } while(handler != newHandler);
+                    snapshot = handler;
+                    newHandler = (PropertyChangedEventHandler) Delegate.Remove(snapshot, value);
+                    handler = System.Threading.Interlocked.CompareExchange<PropertyChangedEventHandler>(ref this.OnPropertyChangedDelegate, newHandler, snapshot);
+                } while((object)handler != (object)snapshot);
             }
         }
 
