@@ -107,8 +107,8 @@ namespace BRARENIA.Common.Log
 		{
 			_timeFormat = timeFormat == null ? _defaultTimeFormat : timeFormat + " ";
 
-			string dirname = Path.GetDirectoryName(fileName);
-			if (!dirname.EndsWith(@"\"))
+			string dirname = Path.GetDirectoryName(fileName) ?? "";
+			if (dirname.Length > 0 && !dirname.EndsWith(@"\"))
 			{
 				dirname += @"\";
 			}
@@ -171,7 +171,7 @@ namespace BRARENIA.Common.Log
 		private void ForceDirectory(string fileName)
 		{
 			string dir = Path.GetDirectoryName(fileName);
-			if (!Directory.Exists(dir)) Directory.CreateDirectory(dir);
+			if (!string.IsNullOrEmpty(dir) && !Directory.Exists(dir)) Directory.CreateDirectory(dir);
 		}
 
 		private void Tick(object stateInfo)
@@ -348,8 +348,17 @@ namespace BRARENIA.Common.Log
 		/// </summary>
 		public void Close()
 		{
-			Flush();
-			CloseFile();
+			if (this.m_FlushTimer != null)
+			{
+				this.m_FlushTimer.Dispose();
+				this.m_FlushTimer = null;
+			}
+
+			lock (this._sb) //no external locking is allowed to same locker
+			{
+				Flush();
+				CloseFile();
+			}
 		}
 
 		private void CloseFile()
