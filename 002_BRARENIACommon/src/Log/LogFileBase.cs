@@ -423,8 +423,11 @@ namespace BRARENIA.Common.Log
 		/// </summary>
 		public void Close()
 		{
-			this.Flush();
-			this.m_StreamWriter.Close();
+			lock (this.m_sb)
+			{
+				this.Flush();
+				if (this.m_StreamWriter != null) this.m_StreamWriter.Close();
+			}
 		}
 
 		private void FlushCheck()
@@ -452,7 +455,7 @@ namespace BRARENIA.Common.Log
 		private void ForceDirectory(string fileName)
 		{
 			string dir = Path.GetDirectoryName(fileName);
-			if (!Directory.Exists(dir)) Directory.CreateDirectory(dir);
+			if (!string.IsNullOrEmpty(dir) && !Directory.Exists(dir)) Directory.CreateDirectory(dir);
 		}
 
 		private void Tick(Object stateInfo)
@@ -462,13 +465,13 @@ namespace BRARENIA.Common.Log
 
 		public void Dispose()
 		{
-			this.Close();
-
 			if (this.m_FlushTimer != null)
 			{
 				this.m_FlushTimer.Dispose();
 				this.m_FlushTimer = null;
 			}
+
+			this.Close();
 
 			if (this.m_StreamWriter != null)
 			{
