@@ -49,7 +49,7 @@ namespace BRARENIA.Common.Log
                 {
                     LogFileFactory instance = new LogFileFactory();
                     // atomic set instance if m_Instance == null
-                    Interlocked.Exchange(ref m_Instance, instance);
+                    Interlocked.CompareExchange(ref m_Instance, instance, null);
                 }
                 return (LogFileFactory)m_Instance;
             }
@@ -190,9 +190,9 @@ namespace BRARENIA.Common.Log
                     // maybe in the mean time someone already update the file in our name
                     // check it
                     LogFileBase maybeAlreadyRenamed = (LogFileBase)
-                        m_LogFiles[updatedTimeBasedFileName];
+                        m_LogFiles[logFileName];
 
-                    if (maybeAlreadyRenamed != null)
+                    if (maybeAlreadyRenamed != null && maybeAlreadyRenamed != logFile)
                         return maybeAlreadyRenamed;
 
                     // close previous LogFile based on previous logFileName (file base name with no date reference)
