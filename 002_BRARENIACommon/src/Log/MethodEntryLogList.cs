@@ -13,7 +13,7 @@ namespace BRARENIA.Common.Log
 	public class MethodEntryLogList: System.Object
 	{
 		#region backing	
-		private string _fileName = System.IO.Path.GetTempFileName();
+		private string _fileName = System.IO.Path.Combine(System.IO.Path.GetTempPath(), System.IO.Path.GetRandomFileName());
 		private bool   _syncFile = false;
 		private MethodEntryLog _log = new MethodEntryLog("New Method Entry","Constructor",DateTime.Now,"Self");
 		private ArrayList _arrLogs = new ArrayList();
