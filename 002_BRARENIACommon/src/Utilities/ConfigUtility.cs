@@ -179,7 +179,7 @@ namespace BRARENIA.Common.Utilities
 
         public static string ColorScheme
         {
-            get { return Settings[Properties.ColorScheme].Value; }
+            get { return GetValue(Properties.ColorScheme, true); }
             set { SetValue(Properties.ColorScheme, value); }
         }
 
