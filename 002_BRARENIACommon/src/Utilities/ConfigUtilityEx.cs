@@ -219,7 +219,8 @@ namespace BRARENIA.Common.Utilities
                 Configuration config = System.Configuration.ConfigurationManager.OpenMappedExeConfiguration(ConfigurationFileMap, ConfigurationUserLevel.None);
 
                 int result;
-                if (!Int32.TryParse(config.AppSettings.Settings["DefaultSelectedTabIndex"].Value, out result))
+                KeyValueConfigurationElement setting = config.AppSettings.Settings["DefaultSelectedTabIndex"];
+                if (setting == null || !Int32.TryParse(setting.Value, out result))
                 {
                     result = 0;
                 }
