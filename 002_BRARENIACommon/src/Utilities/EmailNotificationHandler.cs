@@ -76,8 +76,9 @@ namespace BRARENIA.Common.Utilities
 
             try
             {
-                MailMessage message = new MailMessage();
-                SmtpClient smtp = new SmtpClient(config.SMTPServerName);
+                using (MailMessage message = new MailMessage())
+                using (SmtpClient smtp = new SmtpClient(config.SMTPServerName))
+                {
                 message.From = new MailAddress(config.DefaultSenderAccount);
 
                 //detect which email to shoot
@@ -99,6 +100,7 @@ namespace BRARENIA.Common.Utilities
                 smtp.Credentials = new NetworkCredential(config.DefaultSenderAccount, Cryptography.Rijndael.DefaultDecrypt(config.DefaultAccountPassword));
                 smtp.EnableSsl = config.SMTPServerEnableSSL;
                 smtp.Send(message);
+                }
 
                 isSend = true;
             }
@@ -147,8 +149,9 @@ namespace BRARENIA.Common.Utilities
 
             try
             {
-                MailMessage message = new MailMessage();
-                SmtpClient smtp = new SmtpClient(config.SMTPServerName);
+                using (MailMessage message = new MailMessage())
+                using (SmtpClient smtp = new SmtpClient(config.SMTPServerName))
+                {
                 message.From = new MailAddress(config.DefaultSenderAccount);
 
                 //detect which email to shoot
@@ -166,6 +169,7 @@ namespace BRARENIA.Common.Utilities
                 smtp.Credentials = new NetworkCredential(config.DefaultSenderAccount, Cryptography.Rijndael.DefaultDecrypt(config.DefaultAccountPassword));
                 smtp.EnableSsl = config.SMTPServerEnableSSL;
                 smtp.Send(message);
+                }
 
 
                 isSend = true;
@@ -197,8 +201,9 @@ namespace BRARENIA.Common.Utilities
 
             try
             {
-                MailMessage message = new MailMessage();
-                SmtpClient smtp = new SmtpClient(incomingEmailConfig.SMTPServerName);
+                using (MailMessage message = new MailMessage())
+                using (SmtpClient smtp = new SmtpClient(incomingEmailConfig.SMTPServerName))
+                {
                 message.From = new MailAddress(incomingEmailConfig.DefaultSenderAccount);
                 message.To.Add(incomingEmailConfig.DefaultSenderAccount);
                 message.Subject = header;
@@ -209,6 +214,7 @@ namespace BRARENIA.Common.Utilities
                 smtp.Credentials = new NetworkCredential(incomingEmailConfig.DefaultSenderAccount, incomingEmailConfig.DefaultAccountPassword);
                 smtp.EnableSsl = incomingEmailConfig.SMTPServerEnableSSL;
                 smtp.Send(message);
+                }
 
                 isSend = true;
             }
