@@ -489,8 +489,8 @@ namespace BRARENIA.Entities
 		public TList<LanguageStringTranslation> LanguageStringTranslationCollection
 		{
 			// The data object creates the list on first read, so this getter never returns null
-			// even after null is assigned. The edit snapshot does not copy the list, so after
-			// CancelEdit the next read yields a new empty list.
+			// even after null is assigned. The edit snapshot shares the list, so CancelEdit keeps
+			// it.
 			get { return this.entityData.LanguageStringTranslationCollection; }
 			set { this.entityData.LanguageStringTranslationCollection = value; }
 		}
@@ -561,7 +561,7 @@ namespace BRARENIA.Entities
 			// keep the original one.
 			if (!this.inTxn)
 			{
-				// The snapshot holds the five scalar fields only, not the child collection.
+				// The snapshot holds the five scalar fields and shares the child collection.
 				this.backupData = this.entityData.Clone() as LanguageEntityData;
 				this.inTxn = true;
 			}			
@@ -956,8 +956,8 @@ namespace BRARENIA.Entities
 			public int LanguageID = (int)0;
 			
 			/// <summary>
-			/// Backing list for LanguageStringTranslationCollection; it starts null and Clone does
-			/// not copy it.
+			/// Backing list for LanguageStringTranslationCollection; it starts null and Clone shares
+			/// it.
 			/// </summary>
 			private TList<LanguageStringTranslation> languageStringTranslationLanguageId;
 			
@@ -970,13 +970,14 @@ namespace BRARENIA.Entities
 			public object Clone()
 			{
 				// Copies the five scalar fields into a new object; strings are shared by reference
-				// and the child list stays null in the copy.
+				// and so is the child list.
 				LanguageEntityData _data = new LanguageEntityData();
 				_data.LanguageID = this.LanguageID;
 				_data.LanguageName = this.LanguageName;
 				_data.CultureInfo = this.CultureInfo;
 				_data.ApplicationDefault = this.ApplicationDefault;
 				_data.BaseLanguageId = this.BaseLanguageId;
+				_data.languageStringTranslationLanguageId = this.languageStringTranslationLanguageId;
 				return _data;
 			}
 			#endregion

@@ -74,6 +74,7 @@ namespace BRARENIA.Entities
 				_tmp.ActivityApproval = this.ActivityApproval;
 				_tmp.ActivityApproved = this.ActivityApproved;
 				_tmp.ActivityApprovedBy = this.ActivityApprovedBy;
+				_tmp.personManHoursPersonManHoursActID = this.personManHoursPersonManHoursActID;
 				return _tmp;			
 			}
 			

@@ -840,8 +840,7 @@ namespace BRARENIA.Entities
 			#region ICloneable Members
 
 			/// <summary>
-			/// Copies the four column values only; the clone's change-log list starts unset and is
-			/// created empty on first read.
+			/// Copies the four column values and shares the change-log list reference with the clone.
 			/// </summary>
 			public object Clone()
 			{
@@ -850,6 +849,7 @@ namespace BRARENIA.Entities
 				_tmp.ActivityFaultActivityID = this.ActivityFaultActivityID;
 				_tmp.ActivityFaultFaultID = this.ActivityFaultFaultID;
 				_tmp.DateCreated = this.DateCreated;
+				_tmp.sparePartStockChangeLogActivityFaultId = this.sparePartStockChangeLogActivityFaultId;
 				return _tmp;
 			}
 			#endregion

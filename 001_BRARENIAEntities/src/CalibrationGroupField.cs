@@ -91,6 +91,7 @@ namespace BRARENIA.Entities
 				_tmp.CalibrationGroupFieldName = this.CalibrationGroupFieldName;
 				_tmp.CustomGroupFieldTypeID = this.CustomGroupFieldTypeID;
 				_tmp.CalibrationGroupFieldReading = this.CalibrationGroupFieldReading;
+				_tmp.calibrationGroupFieldValueCalibrationGroupFieldID = this.calibrationGroupFieldValueCalibrationGroupFieldID;
 				return _tmp;
 			}
 

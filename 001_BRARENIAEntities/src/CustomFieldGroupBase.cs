@@ -457,12 +457,18 @@ namespace BRARENIA.Entities
             /// </summary>
             public object Clone()
             {
-                // Only the three column values are copied; the copy's child lists start null and
-                // will be created empty when next read.
+                // The three column values are copied; the child list references are shared with
+                // the copy.
                 CustomFieldGroupEntityData copy = new CustomFieldGroupEntityData();
                 copy.ID = this.ID;
                 copy.Name = this.Name;
                 copy.CustomFieldGroupTypeID = this.CustomFieldGroupTypeID;
+                copy.machineMachineCustomFieldGroupID = this.machineMachineCustomFieldGroupID;
+                copy.taskCustomFieldGroupID = this.taskCustomFieldGroupID;
+                copy.sparePartSparePartCustomFieldGroupID = this.sparePartSparePartCustomFieldGroupID;
+                copy.locationLocationCustomFieldGroupID = this.locationLocationCustomFieldGroupID;
+                copy.supplierCustomFieldGroupID = this.supplierCustomFieldGroupID;
+                copy.customFieldGroupFieldCustomFieldGroupID = this.customFieldGroupFieldCustomFieldGroupID;
                 return copy;
             }
             #endregion
@@ -622,8 +628,8 @@ namespace BRARENIA.Entities
                 {
                     // set the backup data back to the instance.
                     entityData = backupData;
-                    // The whole data object is replaced; the backup came from Clone, so the
-                    // restored object's child lists are recreated empty when next read.
+                    // The whole data object is replaced; the backup came from Clone, which
+                    // shares the child lists, so they stay.
                     backupData = null;
                     inTxn = false;
 

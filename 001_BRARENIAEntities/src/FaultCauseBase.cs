@@ -56,11 +56,13 @@ namespace BRARENIA.Entities
 			///</summary>
 			public object Clone()
 			{
-				// Only the id and text are copied, not the two link lists, so a restored backup
-				// starts with them unset and their getters then hand out new empty lists.
+				// The id and text are copied and the two link lists are shared by reference, so a
+				// restored backup keeps the same lists.
 				FaultCauseBase.FaultCauseEntityData _tmp = new FaultCauseBase.FaultCauseEntityData();
 				_tmp.FaultCauseID = this.FaultCauseID;
 				_tmp.FaultCause = this.FaultCause;
+				_tmp.CauseIdFromFaultTypeFaultCauseGroupFaultCause = this.CauseIdFromFaultTypeFaultCauseGroupFaultCause;
+				_tmp.faultTypeFaultCauseGroupFaultCauseFaultCauseId = this.faultTypeFaultCauseGroupFaultCauseFaultCauseId;
 				return _tmp;
 			}
 			#endregion

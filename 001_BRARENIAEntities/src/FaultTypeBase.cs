@@ -67,6 +67,8 @@ namespace BRARENIA.Entities
 				_tmp.FaultTypeID = this.FaultTypeID;
 				_tmp.FaultType = this.FaultType;
 				_tmp.FaultFrequency = this.FaultFrequency;
+				_tmp.faultTypeFaultCauseGroupFaultTypeFaultTypeId = this.faultTypeFaultCauseGroupFaultTypeFaultTypeId;
+				_tmp.TypeIdFromFaultTypeFaultCauseGroupFaultType = this.TypeIdFromFaultTypeFaultCauseGroupFaultType;
 				return _tmp;
 			} //method
       

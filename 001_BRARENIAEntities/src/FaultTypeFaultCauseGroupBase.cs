@@ -50,7 +50,7 @@ namespace BRARENIA.Entities
 		private FaultTypeFaultCauseGroupEntityData entityData;
 		/// <summary>
 		/// Snapshot taken by BeginEdit and non-null only while an edit is open; it is made by the
-		/// data object's Clone, so it holds Id and Name but no relation lists.
+		/// data object's Clone, so it holds Id and Name and shares the relation lists.
 		/// </summary>
 		private FaultTypeFaultCauseGroupEntityData backupData;
 		/// <summary>
@@ -421,8 +421,7 @@ namespace BRARENIA.Entities
 			// overwriting it.
 			if (!inTxn)
 			{
-				// The clone carries only Id and Name; relation lists are left unset in the
-				// snapshot.
+				// The clone carries Id and Name and shares the relation lists.
 				this.backupData = this.entityData.Clone() as FaultTypeFaultCauseGroupEntityData;
                 this.inTxn = true;
 			}
@@ -433,8 +432,7 @@ namespace BRARENIA.Entities
 			if (this.inTxn)
 			{				
 				// Rolling back swaps the whole data object: no column or property-changed events
-				// are raised, EntityState is left as it is, and relation lists read as new empty
-				// lists afterwards, since the snapshot held none.
+				// are raised, EntityState is left as it is, and the shared relation lists stay.
 				this.entityData = this.backupData;
 				this.backupData = null;
 				this.inTxn = false;				
@@ -822,11 +820,17 @@ namespace BRARENIA.Entities
 			/// </summary>
 			public object Clone()
 			{
-				// Shallow on purpose for the edit snapshot: only the two column values are copied,
-				// and the new object's relation lists stay unset.
+				// Shallow on purpose for the edit snapshot: the two column values are copied, and
+				// the relation list references are shared.
 				FaultTypeFaultCauseGroupEntityData _tmp = new FaultTypeFaultCauseGroupEntityData();
 				_tmp.Id = this.Id;
 				_tmp.Name = this.Name;
+				_tmp.faultTypeFaultCauseGroupFaultTypeFaultTypeFaultCauseGroupId = this.faultTypeFaultCauseGroupFaultTypeFaultTypeFaultCauseGroupId;
+				_tmp.TypeFaultCauseGroupIdFromMachineTypeFaultTypeFaultCauseGroup = this.TypeFaultCauseGroupIdFromMachineTypeFaultTypeFaultCauseGroup;
+				_tmp.TypeFaultCauseGroupIdFromFaultTypeFaultCauseGroupFaultCause = this.TypeFaultCauseGroupIdFromFaultTypeFaultCauseGroupFaultCause;
+				_tmp.faultTypeFaultCauseGroupFaultCauseFaultTypeFaultCauseGroupId = this.faultTypeFaultCauseGroupFaultCauseFaultTypeFaultCauseGroupId;
+				_tmp.TypeFaultCauseGroupIdFromFaultTypeFaultCauseGroupFaultType = this.TypeFaultCauseGroupIdFromFaultTypeFaultCauseGroupFaultType;
+				_tmp.machineTypeFaultTypeFaultCauseGroupFaultTypeFaultCauseGroupId = this.machineTypeFaultTypeFaultCauseGroupFaultTypeFaultCauseGroupId;
 				
 				return _tmp;
 			}

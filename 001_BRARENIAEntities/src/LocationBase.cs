@@ -690,7 +690,7 @@ namespace BRARENIA.Entities
 			// A nested BeginEdit is ignored, so CancelEdit restores the first snapshot.
 			if (!this.inTxn)
 			{
-				// The snapshot holds only the seven column values; see LocationEntityData.Clone.
+				// The snapshot holds the seven column values and the child lists; see LocationEntityData.Clone.
 				this.backupData = this.entityData.Clone() as LocationEntityData;
 				this.inTxn = true;
 			}
@@ -702,9 +702,8 @@ namespace BRARENIA.Entities
 			// entity that never began an edit.
 			if (this.inTxn)
 			{
-				// Changes since BeginEdit are dropped. The snapshot carries no child collections,
-				// so those read as new empty lists afterwards. The entity state is not reset and
-				// no events are raised.
+				// Changes since BeginEdit are dropped. The snapshot shares the child collections,
+				// so they stay. The entity state is not reset and no events are raised.
 				this.entityData = this.backupData;
 				this.backupData = null;
 				this.inTxn = false;
@@ -1130,8 +1129,8 @@ namespace BRARENIA.Entities
 		
 			#region ICloneable Members
 			/// <summary>
-			/// Copies only the seven column fields; the clone's child collections stay null and are
-			/// created empty when first read.
+			/// Copies the seven column fields and shares the child collection references with the
+			/// clone.
 			/// </summary>
 			public object Clone()
 			{
@@ -1143,6 +1142,14 @@ namespace BRARENIA.Entities
 				entityData.LocationCustomFieldGroupID = this.LocationCustomFieldGroupID;
 				entityData.DateCreated = this.DateCreated;
 				entityData.LocationFullPath = this.LocationFullPath;
+				entityData.locationFieldsLocationID = this.locationFieldsLocationID;
+				entityData.userGroupLocationUserGroupLocationLocationId = this.userGroupLocationUserGroupLocationLocationId;
+				entityData.machineMachineLocationID = this.machineMachineLocationID;
+				entityData.userLocationUserLocationLocationID = this.userLocationUserLocationLocationID;
+				entityData.stockLocationStockLocationLocationId = this.stockLocationStockLocationLocationId;
+				entityData.locationParentID = this.locationParentID;
+				entityData.resourceGroupLocationResourceGroupLocationLocationId = this.resourceGroupLocationResourceGroupLocationLocationId;
+				entityData.noticeBoardLocationId = this.noticeBoardLocationId;
 				return entityData;
 			}
 			#endregion

@@ -702,6 +702,9 @@ namespace BRARENIA.Entities
 			_tmp.MachinePowerType = this.MachinePowerType;
 			_tmp.MachineCapacityType = this.MachineCapacityType;
 			_tmp.Description = this.Description;
+			_tmp.neTypeIdFromMachineTypeFaultTypeFaultCauseGroup = this.neTypeIdFromMachineTypeFaultTypeFaultCauseGroup;
+			_tmp.machineMachineMachineTypeID = this.machineMachineMachineTypeID;
+			_tmp.machineTypeFaultTypeFaultCauseGroupMachineTypeId = this.machineTypeFaultTypeFaultCauseGroupMachineTypeId;
 			return _tmp;
 		}
 

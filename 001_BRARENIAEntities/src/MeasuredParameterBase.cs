@@ -934,6 +934,8 @@ namespace BRARENIA.Entities
 				_tmp.CreatedBy = this.CreatedBy;
 				_tmp.DateModified = this.DateModified;
 				_tmp.ModifiedBy = this.ModifiedBy;
+				_tmp.measuredParameterValueMeasuredParameterValueMeasuredParameterID = this.measuredParameterValueMeasuredParameterValueMeasuredParameterID;
+				_tmp.machineMachineMeasurementPointID = this.machineMachineMeasurementPointID;
 				return _tmp;
 			}
 

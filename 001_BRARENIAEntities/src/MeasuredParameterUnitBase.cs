@@ -434,8 +434,7 @@ namespace BRARENIA.Entities
 		{
 			if (!inTxn)
 			{
-				// The snapshot holds only the three scalar fields, because the inner data's Clone
-				// copies nothing else.
+				// The snapshot holds the three scalar fields and shares the child list.
 				this.backupData = this.entityData.Clone() as MeasuredParameterUnitEntityData;
 				this.inTxn = true;
 			}
@@ -573,8 +572,7 @@ namespace BRARENIA.Entities
 
 			#region ICloneable
 			/// <summary>
-			/// Copies the three scalar fields only; the related list stays unset and is created
-			/// empty the first time it is read.
+			/// Copies the three scalar fields and shares the related list reference.
 			/// </summary>
 			public object Clone()
 			{
@@ -582,6 +580,7 @@ namespace BRARENIA.Entities
 				clone.UnitTypeID = this.UnitTypeID; ;
 				clone.UnitTypeName = this.UnitTypeName; ;
 				clone.Unit = this.Unit; ;
+				clone.measuredParameterMeasurementPointUnitsTypeID = this.measuredParameterMeasurementPointUnitsTypeID;
 				return clone;
 			}
 			#endregion

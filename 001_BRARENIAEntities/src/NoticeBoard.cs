@@ -998,8 +998,7 @@ OnPropertyChanged("CreationDate");
             /// <returns></returns>
 			public object Clone()
 			{
-                // Copies the six column values only; the copy's note list starts null and is
-                // recreated empty on its first read.
+                // Copies the six column values and shares the note list reference.
                 NoticeBoardBase.NoticeBoardEntityData _tmp = new NoticeBoardBase.NoticeBoardEntityData();
 			
 				_tmp.NoticeBoardId = this.NoticeBoardId;
@@ -1008,6 +1007,7 @@ OnPropertyChanged("CreationDate");
 				_tmp.NoticeBoardDescription = this.NoticeBoardDescription;
 				_tmp.CreatorUserId = this.CreatorUserId;
 				_tmp.CreationDate = this.CreationDate;
+				_tmp.noticeBoardNoteNoticeBoardId = this.noticeBoardNoteNoticeBoardId;
 				return _tmp;
 			}		
 			

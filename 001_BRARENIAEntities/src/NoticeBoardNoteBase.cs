@@ -896,7 +896,7 @@ namespace BRARENIA.Entities
 			#region ICloneable Members
 	
 			/// <summary>
-			/// Copies the six column fields only. The child collection field stays null in the
+			/// Copies the six column fields and shares the child collection reference with the
 			/// copy.
 			/// </summary>
 			public object Clone()
@@ -910,6 +910,7 @@ namespace BRARENIA.Entities
 				_tmp.Notice = this.Notice;
 				_tmp.PostingUser = this.PostingUser;
 				_tmp.PostingDate = this.PostingDate;
+				_tmp.userNoticeBoardNoteUserNoticeBoardNoteNoticeBoardNoteId = this.userNoticeBoardNoteUserNoticeBoardNoteNoticeBoardNoteId;
 				
 				return _tmp;
 			}

@@ -69,12 +69,12 @@ namespace BRARENIA.Entities
 			///</summary>
 			public object Clone()
 			{
-				// Copies only the two column values. The related PersonManHoursCollection field is
-				// not copied, so the copy starts with a null list that the getter creates on first
-				// read.
+				// Copies the two column values and shares the related PersonManHoursCollection list
+				// reference.
 				var copy = new PersonManHoursTypeEntityData();
 				copy.PersonManHoursTypeID = this.PersonManHoursTypeID;
 				copy.PersonManHoursType = this.PersonManHoursType;
+				copy.personManHoursPersonManHoursTypeID = this.personManHoursPersonManHoursTypeID;
 				return copy;
 			}
 			#endregion
@@ -370,8 +370,7 @@ namespace BRARENIA.Entities
 		[Bindable(true)]
 		public TList<BRARENIA.Entities.PersonManHours> PersonManHoursCollection
 		{
-			// The list lives in the data object. After CancelEdit swaps in the snapshot, which
-			// Clone made without the list, this getter returns a new empty list.
+			// The list lives in the data object; the snapshot that CancelEdit swaps in shares it.
 			get { return this.entityData.PersonManHoursCollection; }
 			set { this.entityData.PersonManHoursCollection = value; }
 		}

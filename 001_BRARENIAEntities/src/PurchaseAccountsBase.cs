@@ -956,6 +956,7 @@ namespace BRARENIA.Entities
 				_tmp.AccountUsed = this.AccountUsed;
 				_tmp.AccountAvailable = this.AccountAvailable;
 				_tmp.AccountResponcible = this.AccountResponcible;
+				_tmp.purchaseOrderHeaderPurchaseAccountNoID = this.purchaseOrderHeaderPurchaseAccountNoID;
 				
 				return _tmp;
 			}

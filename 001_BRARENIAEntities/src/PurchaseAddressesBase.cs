@@ -1148,6 +1148,8 @@ namespace BRARENIA.Entities
 				newData.AddressFax = this.AddressFax;
 				newData.AddressDefaultInvoice = this.AddressDefaultInvoice;
 				newData.AddressDelivery = this.AddressDelivery;
+				newData.purchaseOrderHeaderPurchaseInvoiceAddressID = this.purchaseOrderHeaderPurchaseInvoiceAddressID;
+				newData.purchaseOrderHeaderPurchaseDeliveryAddressID = this.purchaseOrderHeaderPurchaseDeliveryAddressID;
 				return newData;
 			}
 			

@@ -1639,6 +1639,7 @@ namespace BRARENIA.Entities
 				clone.PurchaseOrderedInit = this.PurchaseOrderedInit;
 				clone.PurchaseReceiverInit = this.PurchaseReceiverInit;
 				clone.PurchaseAtt = this.PurchaseAtt;
+				clone.purchaseOrderLinePurchaseOrderLinePOId = this.purchaseOrderLinePurchaseOrderLinePOId;
 				return clone;
 			}
 			#endregion

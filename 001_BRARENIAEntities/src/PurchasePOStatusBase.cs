@@ -72,12 +72,12 @@ namespace BRARENIA.Entities
 		/// <returns></returns>
 		public object Clone()
 		{
-			// Copies only the id and the status text; the related purchase-order list is not
-			// carried over. A data object restored by CancelEdit therefore has a null list field,
-			// and the next read of the collection creates a new, empty list.
+			// Copies the id and the status text and shares the related purchase-order list
+			// reference, so a data object restored by CancelEdit keeps the same list.
 			PurchasePOStatusEntityData _tmp = new PurchasePOStatusEntityData();
 			_tmp.POStatusID = this.POStatusID;
 			_tmp.POStatus = this.POStatus;
+			_tmp.purchaseOrderHeaderPurchaseOrderStatusID = this.purchaseOrderHeaderPurchaseOrderStatusID;
 			return _tmp;
 		}
 		#endregion
@@ -439,7 +439,7 @@ namespace BRARENIA.Entities
 			if (inTxn)
 			{
 				// Puts the snapshot back in place of the edited data, dropping every value set
-				// since BeginEdit except the related list, which the snapshot does not hold.
+				// since BeginEdit; the related list is shared and stays.
 				this.entityData = this.backupData;
 				this.backupData = null;
 				inTxn = false;

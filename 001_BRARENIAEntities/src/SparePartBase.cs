@@ -1383,6 +1383,13 @@ namespace BRARENIA.Entities
 				copy.SparePartManufacturerID = this.SparePartManufacturerID;
 				copy.SparePartCustomFieldGroupID = this.SparePartCustomFieldGroupID;
 				copy.SparePartActive = this.SparePartActive;
+				copy.taskSparePartTaskSparePartSparePartID = this.taskSparePartTaskSparePartSparePartID;
+				copy.supplierSparePartSupplierSparePartSparePartID = this.supplierSparePartSupplierSparePartSparePartID;
+				copy.sparePartStockSparePartStockSparePartID = this.sparePartStockSparePartStockSparePartID;
+				copy.consumptionConsumeSparePartID = this.consumptionConsumeSparePartID;
+				copy.purchaseOrderLinePurchaseOrderLinePartID = this.purchaseOrderLinePurchaseOrderLinePartID;
+				copy.enclosureEncSparePartlID = this.enclosureEncSparePartlID;
+				copy.machineSparePartMachineSparePartSparePartID = this.machineSparePartMachineSparePartSparePartID;
 				return copy;
 			}
 			

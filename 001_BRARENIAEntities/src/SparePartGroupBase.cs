@@ -1011,6 +1011,7 @@ namespace BRARENIA.Entities
 				_tmp.CreatedBy = this.CreatedBy;
 				_tmp.DateModified = this.DateModified;
 				_tmp.ModifiedBy = this.ModifiedBy;
+				_tmp.sparePartSparePartGroupID = this.sparePartSparePartGroupID;
 				return _tmp;
 			}
 			#endregion 

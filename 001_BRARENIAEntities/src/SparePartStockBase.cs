@@ -1136,6 +1136,8 @@ namespace BRARENIA.Entities
 				_tmp.SparePartStockStockPosition = this.SparePartStockStockPosition;
 				_tmp.SparePartStockBookValue = this.SparePartStockBookValue;
 				_tmp.SparePartStockPreferred = this.SparePartStockPreferred;
+				_tmp.sparePartStockChangeLogSparePartStockId = this.sparePartStockChangeLogSparePartStockId;
+				_tmp.stockDateStockDateSparepartStockID = this.stockDateStockDateSparepartStockID;
 				return _tmp;
 			}			
 			#endregion Clone Method

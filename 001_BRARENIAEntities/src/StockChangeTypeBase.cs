@@ -721,6 +721,7 @@ namespace BRARENIA.Entities
 				StockChangeTypeEntityData _tmp = new StockChangeTypeEntityData();
 				_tmp.StockChangeTypeId = this.StockChangeTypeId;
 				_tmp.StockChangeType = this.StockChangeType;
+				_tmp.sparePartStockChangeLogStockChangeTypeId = this.sparePartStockChangeLogStockChangeTypeId;
 				return _tmp;
 			}
 			#endregion Clone Method

@@ -304,8 +304,8 @@ namespace BRARENIA.Entities
 		[Bindable(true)]
 		public TList<IndirectStop> IndirectStopCollection
 		{
-			// The lists live in entityData, whose Clone copies only the two columns. After
-			// CancelEdit, the restored data therefore starts with new, empty lists.
+			// The lists live in entityData, whose Clone copies the two columns and shares the
+			// lists, so they stay after CancelEdit.
 			get { return entityData.IndirectStopCollection; }			
 			set { entityData.IndirectStopCollection = value;}
 		}
@@ -744,12 +744,13 @@ public int StopGroupID;
 		/// <returns>A cloned StopGroupEntityData object</returns>
 		public object Clone()
 		{
-			// Copies only the two columns. The lists are not carried over and are recreated empty
-			// when first read.
+			// Copies the two columns and shares the two list references.
 			StopGroupEntityData _tmp = new StopGroupEntityData();
 			
 			_tmp.StopGroupID = this.StopGroupID;
 			_tmp.StopGroupName = this.StopGroupName;
+			_tmp.indirectStopIndirectStopStopID = this.indirectStopIndirectStopStopID;
+			_tmp.machineMachineStopGroupID = this.machineMachineStopGroupID;
 
 			
 			return _tmp;

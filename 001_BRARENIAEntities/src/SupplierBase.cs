@@ -1097,6 +1097,11 @@ namespace BRARENIA.Entities
 				_tmp.SupplierEMailAddress = this.SupplierEMailAddress;
 				_tmp.WebPageURL = this.WebPageURL;
 				_tmp.SupplierCurrencyID = this.SupplierCurrencyID;
+				_tmp.supplierPhoneSupplierPhoneSupplierID = this.supplierPhoneSupplierPhoneSupplierID;
+				_tmp.supplierContactPersonContactPersonSupplierID = this.supplierContactPersonContactPersonSupplierID;
+				_tmp.machineMachineSupplierID = this.machineMachineSupplierID;
+				_tmp.purchaseOrderHeaderPurchaseSupplierID = this.purchaseOrderHeaderPurchaseSupplierID;
+				_tmp.supplierSparePartSupplierSparePartSupplierID = this.supplierSparePartSupplierSparePartSupplierID;
 				return _tmp;
 			}
 			#endregion

@@ -275,6 +275,10 @@ using System.Xml.Serialization;
 				_tmp.TaskApproval = this.TaskApproval;
 				_tmp.TaskApproved = this.TaskApproved;
 				_tmp.TaskApprovedBy = this.TaskApprovedBy;
+				_tmp.taskSparePartTaskSparePartTaskID = this.taskSparePartTaskSparePartTaskID;
+				_tmp.activityActivityTaskID = this.activityActivityTaskID;
+				_tmp.taskAttachmentTaskAttachmentTaskId = this.taskAttachmentTaskAttachmentTaskId;
+				_tmp.enclosureEncTaskID = this.enclosureEncTaskID;
 				return _tmp;
 			}
 			#endregion

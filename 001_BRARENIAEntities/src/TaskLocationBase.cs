@@ -638,6 +638,7 @@ namespace BRARENIA.Entities
 				_clone.CreatedBy = this.CreatedBy;
 				_clone.DateModified = this.DateModified;
 				_clone.ModifiedBy = this.ModifiedBy;
+				_clone.taskTaskTaskLocationID = this.taskTaskTaskLocationID;
 				return _clone;
 			}
 			

@@ -1061,8 +1061,8 @@ namespace BRARENIA.Entities
 		[Bindable(true)]
 		public TList<UserJobColorCode> UserJobColorCodeCollection 
 		{
-			// Read-through list. It is left out of the snapshot taken by BeginEdit, because
-			// UserEntityData.Clone copies only the scalar columns.
+			// Read-through list. The snapshot taken by BeginEdit shares it (see
+			// UserEntityData.Clone).
 			get { return entityData.UserJobColorCodeCollection; }
 			set 
 			{ 
@@ -1306,8 +1306,8 @@ namespace BRARENIA.Entities
 			// the values at the first call.
 			if(!inTxn)
 			{
-				// The snapshot holds only the scalar columns. In the copy, the child list fields
-				// stay null (see UserEntityData.Clone).
+				// The snapshot holds the scalar columns and shares the child lists (see
+				// UserEntityData.Clone).
 				backupData = entityData.Clone() as UserEntityData;
 				inTxn = true;
 			}
@@ -1953,8 +1953,7 @@ namespace BRARENIA.Entities
 			public object Clone()
 			{
 				// Copies all 24 scalar columns, with strings shared by reference. The child list
-				// fields are not copied, so they are null in the clone, and its getters create
-				// empty lists on first read.
+				// fields are shared by reference too.
 				UserEntityData _tmp = new UserEntityData();
 
 
@@ -1982,6 +1981,12 @@ namespace BRARENIA.Entities
                 _tmp.UserViewRows = this.UserViewRows;
                 _tmp.LockApproval = this.LockApproval;
                 _tmp.AllowStatingStockChangeReason = this.AllowStatingStockChangeReason;
+                _tmp.userLocationUserLocationUserID = this.userLocationUserLocationUserID;
+                _tmp.userNoticeBoardNoteUserNoticeBoardNoteUserId = this.userNoticeBoardNoteUserNoticeBoardNoteUserId;
+                _tmp.userTechnicalGroupMemberUserID = this.userTechnicalGroupMemberUserID;
+                _tmp.sparePartStockChangeLogUserId = this.sparePartStockChangeLogUserId;
+                _tmp.userGroupMemberUserID = this.userGroupMemberUserID;
+                _tmp.userJobColorCodeUserId = this.userJobColorCodeUserId;
 			
 				return _tmp;
 			}
@@ -2095,8 +2100,8 @@ namespace BRARENIA.Entities
 		{
 			get
 			{
-				// Created on first read. It is not part of Clone, so an edit snapshot does not
-				// hold group memberships.
+				// Created on first read. Clone shares it, so an edit snapshot keeps the group
+				// memberships.
 				if(userGroupMemberUserID == null)
 				{
 					userGroupMemberUserID = new TList<UserGroupMember>();

@@ -81,6 +81,22 @@ namespace BRARENIA.Tests.Entities
         }
 
         [Fact]
+        public void E2_CancelEditKeepsLoadedChildLists()
+        {
+            Machine machine = new Machine();
+            machine.TaskCollection.Add(new BRARENIA.Entities.Task());
+            BRARENIA.Entities.Task task = new BRARENIA.Entities.Task();
+            task.ActivityCollection.Add(new Activity());
+            foreach (IEditableObject edit in new IEditableObject[] { machine, task })
+            {
+                edit.BeginEdit();
+                edit.CancelEdit();
+            }
+            Assert.Single(machine.TaskCollection);
+            Assert.Single(task.ActivityCollection);
+        }
+
+        [Fact]
         public void E2_RowFromAddNewIsKeptByEndEditAndDroppedByCancelEdit()
         {
             TList<Account> accounts = new TList<Account>();
