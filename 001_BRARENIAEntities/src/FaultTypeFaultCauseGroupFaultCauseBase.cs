@@ -716,7 +716,7 @@ namespace BRARENIA.Entities
 			{
 				// Built once from the type name and both ids, then cached; for ids 12 and 3 it is
 				// "FaultTypeFaultCauseGroupFaultCause123". Later id changes do not alter it.
-				if (entityTrackingKey == null) entityTrackingKey = "FaultTypeFaultCauseGroupFaultCause" + this.FaultTypeFaultCauseGroupId + this.FaultCauseId;
+				if (entityTrackingKey == null) entityTrackingKey = "FaultTypeFaultCauseGroupFaultCause" + this.FaultTypeFaultCauseGroupId + "|" + this.FaultCauseId;
 				return entityTrackingKey;
 			}
 			set
