@@ -208,7 +208,7 @@ namespace BRARENIA.Entities
 			}
 			set
 			{
-				if(_activityFaultActivityID == value && ActivityFaultActivityID != null) return;
+				if(_activityFaultActivityID == value) return;
 				_activityFaultActivityID = value;
 				_isDirty = true;
 				OnPropertyChanged(VwMainGridActivityFaultColumn.ActivityFaultActivityID.ToString());
@@ -225,7 +225,7 @@ namespace BRARENIA.Entities
 			}
 			set
 			{
-				if(_activityFaultFaultID == value && ActivityFaultFaultID != null) return;
+				if(_activityFaultFaultID == value) return;
 				_activityFaultFaultID = value;
 				_isDirty = true;
 				OnPropertyChanged(VwMainGridActivityFaultColumn.ActivityFaultFaultID.ToString());
@@ -242,7 +242,7 @@ namespace BRARENIA.Entities
 			}
 			set
 			{
-				if(_activityTaskID == value && ActivityTaskID != null) return;
+				if(_activityTaskID == value) return;
 				_activityTaskID = value;
 				_isDirty = true;
 				OnPropertyChanged(VwMainGridActivityFaultColumn.ActivityTaskID.ToString());
@@ -327,7 +327,7 @@ namespace BRARENIA.Entities
 			}
 			set
 			{
-				if(_date == value && Date != null) return;
+				if(_date == value) return;
 				_date = value;
 				_isDirty = true;
 				OnPropertyChanged(VwMainGridActivityFaultColumn.Date.ToString());
@@ -344,7 +344,7 @@ namespace BRARENIA.Entities
 			}
 			set
 			{
-				if(_doneDate == value && DoneDate != null) return;
+				if(_doneDate == value) return;
 				_doneDate = value;
 				_isDirty = true;
 				OnPropertyChanged(VwMainGridActivityFaultColumn.DoneDate.ToString());
@@ -361,7 +361,7 @@ namespace BRARENIA.Entities
 			}
 			set
 			{
-				if(_estimated == value && Estimated != null) return;
+				if(_estimated == value) return;
 				_estimated = value;
 				_isDirty = true;
 				OnPropertyChanged(VwMainGridActivityFaultColumn.Estimated.ToString());
@@ -429,7 +429,7 @@ namespace BRARENIA.Entities
 			}
 			set
 			{
-				if(_intervalDays == value && IntervalDays != null) return;
+				if(_intervalDays == value) return;
 				_intervalDays = value;
 				_isDirty = true;
 				OnPropertyChanged(VwMainGridActivityFaultColumn.IntervalDays.ToString());
@@ -463,7 +463,7 @@ namespace BRARENIA.Entities
 			}
 			set
 			{
-				if(_calibrationGroupID == value && CalibrationGroupID != null) return;
+				if(_calibrationGroupID == value) return;
 				_calibrationGroupID = value;
 				_isDirty = true;
 				OnPropertyChanged(VwMainGridActivityFaultColumn.CalibrationGroupID.ToString());
@@ -565,7 +565,7 @@ namespace BRARENIA.Entities
 			}
 			set
 			{
-				if(_expectedDate == value && ExpectedDate != null) return;
+				if(_expectedDate == value) return;
 				_expectedDate = value;
 				_isDirty = true;
 				OnPropertyChanged(VwMainGridActivityFaultColumn.ExpectedDate.ToString());
@@ -582,7 +582,7 @@ namespace BRARENIA.Entities
 			}
 			set
 			{
-				if(_faultFrequencyAlarm == value && FaultFrequencyAlarm != null) return;
+				if(_faultFrequencyAlarm == value) return;
 				_faultFrequencyAlarm = value;
 				_isDirty = true;
 				OnPropertyChanged(VwMainGridActivityFaultColumn.FaultFrequencyAlarm.ToString());
@@ -701,7 +701,7 @@ namespace BRARENIA.Entities
 			}
 			set
 			{
-				if(_withMPU == value && WithMPU != null) return;
+				if(_withMPU == value) return;
 				_withMPU = value;
 				_isDirty = true;
 				OnPropertyChanged(VwMainGridActivityFaultColumn.WithMPU.ToString());
@@ -718,7 +718,7 @@ namespace BRARENIA.Entities
 			}
 			set
 			{
-				if(_faultFaultTypeID == value && FaultFaultTypeID != null) return;
+				if(_faultFaultTypeID == value) return;
 				_faultFaultTypeID = value;
 				_isDirty = true;
 				OnPropertyChanged(VwMainGridActivityFaultColumn.FaultFaultTypeID.ToString());
@@ -753,7 +753,7 @@ namespace BRARENIA.Entities
 			}
 			set
 			{
-				if(_approvalRequirement == value && ApprovalRequirement != null) return;
+				if(_approvalRequirement == value) return;
 				_approvalRequirement = value;
 				_isDirty = true;
 				OnPropertyChanged(VwMainGridActivityFaultColumn.ApprovalRequirement.ToString());

@@ -162,7 +162,7 @@ namespace BRARENIA.Entities
 			get { return _date; }
 			set
 			{
-					if( _date == value && Date != null ) return;
+					if( _date == value ) return;
 			
 				_date = value;
 				_isDirty = true;
@@ -222,7 +222,7 @@ namespace BRARENIA.Entities
 			get { return _consumeAmount; }
 			set
 			{
-					if( _consumeAmount == value && ConsumeAmount != null ) return;
+					if( _consumeAmount == value ) return;
 			
 				_consumeAmount = value;
 				_isDirty = true;
@@ -237,7 +237,7 @@ namespace BRARENIA.Entities
 			get { return _consumeAmountDirect; }
 			set
 			{
-					if( _consumeAmountDirect == value && ConsumeAmountDirect != null ) return;
+					if( _consumeAmountDirect == value ) return;
 			
 				_consumeAmountDirect = value;
 				_isDirty = true;
@@ -252,7 +252,7 @@ namespace BRARENIA.Entities
 			get { return _inventory; }
 			set
 			{
-					if( _inventory == value && Inventory != null ) return;
+					if( _inventory == value ) return;
 			
 				_inventory = value;
 				_isDirty = true;
@@ -267,7 +267,7 @@ namespace BRARENIA.Entities
 			get { return _minimumOn; }
 			set
 			{
-					if( _minimumOn == value && MinimumOn != null ) return;
+					if( _minimumOn == value ) return;
 			
 				_minimumOn = value;
 				_isDirty = true;

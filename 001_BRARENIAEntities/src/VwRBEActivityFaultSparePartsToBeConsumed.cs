@@ -121,7 +121,7 @@ namespace BRARENIA.Entities
 			get { return _date; }
 			set 
 			{
-				if (_date == value && Date != null)
+				if (_date == value)
 					return;
 				_date = value; 
 				this._isDirty = true;
@@ -169,7 +169,7 @@ namespace BRARENIA.Entities
 			get { return _consumeAmount; }
 			set 
 			{
-				if (_consumeAmount == value && ConsumeAmount != null)
+				if (_consumeAmount == value)
 					return;
 				_consumeAmount = value; 
 				this._isDirty = true;
@@ -185,7 +185,7 @@ namespace BRARENIA.Entities
 			get { return _consumeAmountDirect; }
 			set 
 			{
-				if (_consumeAmountDirect == value && ConsumeAmountDirect != null)
+				if (_consumeAmountDirect == value)
 					return;
 				_consumeAmountDirect = value; 
 				this._isDirty = true;

@@ -168,7 +168,7 @@ namespace BRARENIA.Entities
 			
 			set
 			{
-				if (_faultDate == value && FaultDate != null)
+				if (_faultDate == value)
 					return;
 					
 				_faultDate = value;
@@ -192,7 +192,7 @@ namespace BRARENIA.Entities
 			
 			set
 			{
-				if (_numberOfFaults == value && NumberOfFaults != null)
+				if (_numberOfFaults == value)
 					return;
 					
 				_numberOfFaults = value;

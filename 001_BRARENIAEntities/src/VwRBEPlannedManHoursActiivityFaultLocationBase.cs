@@ -123,7 +123,7 @@ namespace BRARENIA.Entities
 			get{ return _manHoursDate; }
 			set
 			{
-				if ( _manHoursDate == value && ManHoursDate != null )
+				if ( _manHoursDate == value )
 					return;
 
 				_manHoursDate = value;
@@ -139,7 +139,7 @@ namespace BRARENIA.Entities
 			get{ return _plannedManHours; }
 			set
 			{
-				if ( _plannedManHours == value && PlannedManHours != null )
+				if ( _plannedManHours == value )
 					return;
 
 				_plannedManHours = value;
@@ -155,7 +155,7 @@ namespace BRARENIA.Entities
 			get{ return _usedManHours; }
 			set
 			{
-				if ( _usedManHours == value && UsedManHours != null )
+				if ( _usedManHours == value )
 					return;
 
 				_usedManHours = value;
@@ -171,7 +171,7 @@ namespace BRARENIA.Entities
 			get{ return _plannedManHoursLeft; }
 			set
 			{
-				if ( _plannedManHoursLeft == value && PlannedManHoursLeft != null )
+				if ( _plannedManHoursLeft == value )
 					return;
 
 				_plannedManHoursLeft = value;

@@ -186,7 +186,7 @@ namespace BRARENIA.Entities
 			get { return _manHoursDate; } 
 			set
 			{
-				if(_manHoursDate == value && ManHoursDate != null)
+				if(_manHoursDate == value)
 					return;
 
 				_manHoursDate = value;

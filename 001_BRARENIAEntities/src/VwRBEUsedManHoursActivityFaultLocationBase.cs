@@ -98,7 +98,7 @@ namespace BRARENIA.Entities
 			get { return _manHoursDate; }
 			set
 			{
-				if(_manHoursDate == value && _manHoursDate != null) return ;
+				if(_manHoursDate == value) return ;
 				_manHoursDate = value;
 				_isDirty = true;
 				OnPropertyChanged(VwRBEUsedManHoursActivityFaultLocationColumn.ManHoursDate.ToString());

@@ -201,7 +201,7 @@ namespace BRARENIA.Entities
 			get {return _taskTaskTypeID;}
 			set
 			{
-				if(_taskTaskTypeID == value && TaskTaskTypeID != null)
+				if(_taskTaskTypeID == value)
 					return;
 				_taskTaskTypeID = value;
 				_isDirty = true;
@@ -215,7 +215,7 @@ namespace BRARENIA.Entities
 			get {return _taskMachineID;}
 			set
 			{
-				if(_taskMachineID == value && TaskMachineID != null)
+				if(_taskMachineID == value)
 					return;
 				_taskMachineID = value;
 				_isDirty = true;
@@ -243,7 +243,7 @@ namespace BRARENIA.Entities
 			get {return _taskLastServiceDate;}
 			set
 			{
-				if(_taskLastServiceDate == value && TaskLastServiceDate != null)
+				if(_taskLastServiceDate == value)
 					return;
 				_taskLastServiceDate = value;
 				_isDirty = true;
@@ -257,7 +257,7 @@ namespace BRARENIA.Entities
 			get {return _taskNextServiceDay;}
 			set
 			{
-				if(_taskNextServiceDay == value && TaskNextServiceDay != null)
+				if(_taskNextServiceDay == value)
 					return;
 				_taskNextServiceDay = value;
 				_isDirty = true;
@@ -271,7 +271,7 @@ namespace BRARENIA.Entities
 			get {return _taskNextServiceRunningHour;}
 			set
 			{
-				if(_taskNextServiceRunningHour == value && TaskNextServiceRunningHour != null)
+				if(_taskNextServiceRunningHour == value)
 					return;
 				_taskNextServiceRunningHour = value;
 				_isDirty = true;
@@ -299,7 +299,7 @@ namespace BRARENIA.Entities
 			get {return _taskEstimatedTimeConsumption;}
 			set
 			{
-				if(_taskEstimatedTimeConsumption == value && TaskEstimatedTimeConsumption != null)
+				if(_taskEstimatedTimeConsumption == value)
 					return;
 				_taskEstimatedTimeConsumption = value;
 				_isDirty = true;
@@ -327,7 +327,7 @@ namespace BRARENIA.Entities
 			get {return _taskIntervalDays;}
 			set
 			{
-				if(_taskIntervalDays == value && TaskIntervalDays != null)
+				if(_taskIntervalDays == value)
 					return;
 				_taskIntervalDays = value;
 				_isDirty = true;
@@ -341,7 +341,7 @@ namespace BRARENIA.Entities
 			get {return _taskIntervalRunningHours;}
 			set
 			{
-				if(_taskIntervalRunningHours == value && TaskIntervalRunningHours != null)
+				if(_taskIntervalRunningHours == value)
 					return;
 				_taskIntervalRunningHours = value;
 				_isDirty = true;
@@ -355,7 +355,7 @@ namespace BRARENIA.Entities
 			get {return _taskLastServiceRunningHours;}
 			set
 			{
-				if(_taskLastServiceRunningHours == value && TaskLastServiceRunningHours != null)
+				if(_taskLastServiceRunningHours == value)
 					return;
 				_taskLastServiceRunningHours = value;
 				_isDirty = true;
@@ -411,7 +411,7 @@ namespace BRARENIA.Entities
 			get {return _taskMyGroupID;}
 			set
 			{
-				if(_taskMyGroupID == value && TaskMyGroupID != null)
+				if(_taskMyGroupID == value)
 					return;
 				_taskMyGroupID = value;
 				_isDirty = true;
@@ -453,7 +453,7 @@ namespace BRARENIA.Entities
 			get {return _taskTaskLocationID;}
 			set
 			{
-				if(_taskTaskLocationID == value && TaskTaskLocationID != null)
+				if(_taskTaskLocationID == value)
 					return;
 				_taskTaskLocationID = value;
 				_isDirty = true;
@@ -495,7 +495,7 @@ namespace BRARENIA.Entities
 			get {return _customFieldGroupID;}
 			set
 			{
-				if(_customFieldGroupID == value && CustomFieldGroupID != null)
+				if(_customFieldGroupID == value)
 					return;
 				_customFieldGroupID = value;
 				_isDirty = true;
@@ -509,7 +509,7 @@ namespace BRARENIA.Entities
 			get {return _calibrationGroupID;}
 			set
 			{
-				if(_calibrationGroupID == value && CalibrationGroupID != null)
+				if(_calibrationGroupID == value)
 					return;
 				_calibrationGroupID = value;
 				_isDirty = true;
@@ -565,7 +565,7 @@ namespace BRARENIA.Entities
 			get {return _taskResourceId;}
 			set
 			{
-				if(_taskResourceId == value && TaskResourceId != null)
+				if(_taskResourceId == value)
 					return;
 				_taskResourceId = value;
 				_isDirty = true;
@@ -579,7 +579,7 @@ namespace BRARENIA.Entities
 			get {return _taskApproval;}
 			set
 			{
-				if(_taskApproval == value && TaskApproval != null)
+				if(_taskApproval == value)
 					return;
 				_taskApproval = value;
 				_isDirty = true;
@@ -593,7 +593,7 @@ namespace BRARENIA.Entities
 			get {return _taskApproved;}
 			set
 			{
-				if(_taskApproved == value && TaskApproved != null)
+				if(_taskApproved == value)
 					return;
 				_taskApproved = value;
 				_isDirty = true;
@@ -607,7 +607,7 @@ namespace BRARENIA.Entities
 			get {return _taskApprovedBy;}
 			set
 			{
-				if(_taskApprovedBy == value && TaskApprovedBy != null)
+				if(_taskApprovedBy == value)
 					return;
 				_taskApprovedBy = value;
 				_isDirty = true;
@@ -621,7 +621,7 @@ namespace BRARENIA.Entities
 			get {return _resourceId;}
 			set
 			{
-				if(_resourceId == value && ResourceId != null)
+				if(_resourceId == value)
 					return;
 				_resourceId = value;
 				_isDirty = true;
@@ -635,7 +635,7 @@ namespace BRARENIA.Entities
 			get {return _resourceCreatedBy;}
 			set
 			{
-				if(_resourceCreatedBy == value && ResourceCreatedBy != null)
+				if(_resourceCreatedBy == value)
 					return;
 				_resourceCreatedBy = value;
 				_isDirty = true;
@@ -649,7 +649,7 @@ namespace BRARENIA.Entities
 			get {return _resourceDateCreated;}
 			set
 			{
-				if(_resourceDateCreated == value && ResourceDateCreated != null)
+				if(_resourceDateCreated == value)
 					return;
 				_resourceDateCreated = value;
 				_isDirty = true;
@@ -663,7 +663,7 @@ namespace BRARENIA.Entities
 			get {return _resourceModifiedBy;}
 			set
 			{
-				if(_resourceModifiedBy == value && ResourceModifiedBy != null)
+				if(_resourceModifiedBy == value)
 					return;
 				_resourceModifiedBy = value;
 				_isDirty = true;
@@ -677,7 +677,7 @@ namespace BRARENIA.Entities
 			get {return _resourceDateModified;}
 			set
 			{
-				if(_resourceDateModified == value && ResourceDateModified != null)
+				if(_resourceDateModified == value)
 					return;
 				_resourceDateModified = value;
 				_isDirty = true;

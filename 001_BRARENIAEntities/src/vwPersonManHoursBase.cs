@@ -62,7 +62,7 @@ namespace BRARENIA.Entities {
 		{
 			set
 			{
-				if (_personManHoursTaskID == value && PersonManHoursTaskID != null) return;
+				if (_personManHoursTaskID == value) return;
 				_personManHoursTaskID = value;
 				_isDirty = true;
 				OnPropertyChanged(VwPersonManHoursColumn.PersonManHoursTaskID.ToString());
@@ -80,7 +80,7 @@ namespace BRARENIA.Entities {
 		{
 			set
 			{
-				if (_personManHoursActID == value && PersonManHoursActID != null) return;
+				if (_personManHoursActID == value) return;
 				_personManHoursActID = value;
 				_isDirty = true;
 				OnPropertyChanged(VwPersonManHoursColumn.PersonManHoursActID.ToString());
@@ -98,7 +98,7 @@ namespace BRARENIA.Entities {
 		{
 			set
 			{
-				if (_personManHoursFaultID == value && PersonManHoursFaultID != null) return;
+				if (_personManHoursFaultID == value) return;
 				_personManHoursFaultID = value;
 				_isDirty = true;
 				OnPropertyChanged(VwPersonManHoursColumn.PersonManHoursFaultID.ToString());
@@ -116,7 +116,7 @@ namespace BRARENIA.Entities {
 		{
 			set
 			{
-				if (_personManHoursUser == value && PersonManHoursUser != null) return;
+				if (_personManHoursUser == value) return;
 				_personManHoursUser = value;
 				_isDirty = true;
 				OnPropertyChanged(VwPersonManHoursColumn.PersonManHoursUser.ToString());
@@ -134,7 +134,7 @@ namespace BRARENIA.Entities {
 		{
 			set
 			{
-				if (_personManHoursTypeID == value && PersonManHoursTypeID != null) return;
+				if (_personManHoursTypeID == value) return;
 				_personManHoursTypeID = value;
 				_isDirty = true;
 				OnPropertyChanged(VwPersonManHoursColumn.PersonManHoursTypeID.ToString());
@@ -152,7 +152,7 @@ namespace BRARENIA.Entities {
 		{
 			set
 			{
-				if (_personManHoursDate == value && PersonManHoursDate != null) return;
+				if (_personManHoursDate == value) return;
 				_personManHoursDate = value;
 				_isDirty = true;
 				OnPropertyChanged(VwPersonManHoursColumn.PersonManHoursDate.ToString());
