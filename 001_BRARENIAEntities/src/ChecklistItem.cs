@@ -264,7 +264,7 @@ namespace BRARENIA.Entities
 			{
 				return new string[]
 				{
-					"ChecklistItemID, ParentID, LabelText, DescriptionText, CompletionText, Completed, Uncompleted, CheckinDate, CheckinInitials, Ordinance"
+					"ChecklistItemID", "ParentID", "LabelText", "DescriptionText", "CompletionText", "Completed", "Uncompleted", "CheckinDate", "CheckinInitials", "Ordinance"
 				};
 			}
 		}

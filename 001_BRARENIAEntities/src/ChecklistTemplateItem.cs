@@ -229,8 +229,7 @@ namespace BRARENIA.Entities
 		{
 			get 
 			{ 
-				string[] dbFieldNames = new string[ 1 ];
-				dbFieldNames[0] = "ChecklistTemplateElementID,  ChecklistTemplateHeaderID, ChecklistTemplateLabel, ChecklistTemplateDescription, Ordinance"; 
+				string[] dbFieldNames = { "ChecklistTemplateElementID", "ChecklistTemplateHeaderID", "ChecklistTemplateLabel", "ChecklistTemplateDescription", "Ordinance" };
                 return dbFieldNames;
 			}
 		}
