@@ -31,7 +31,7 @@ namespace BRARENIA.Entities
 		private  string _checkinInitials;
 		private  Int32 _ordinance = 0;
 		
-		string tableName;
+		string tableName = "ChecklistItem";
 		
 		private bool isDirty = false;
 		private bool isNew = false;

@@ -19,7 +19,7 @@ namespace BRARENIA.Entities
 		int _MachineStatusId;		
 		string _MachineStatusName;		
 		string _MachineStatusDescription;		
-		string tableName = default(string);
+		string tableName = "MachineStatus";
 		#endregion
 		
 		#region Entity State Variable Declarations

@@ -35,7 +35,7 @@ namespace BRARENIA.Entities
 		private string _SparePartStatusDescription;
 
 
-		private string tableName;
+		private string tableName = "SparePartStatus";
 
 		/// <summary>
 		/// The change flags and the state below are private and exposed only through read-only

@@ -84,7 +84,7 @@ namespace BRARENIA.Entities
 		private Decimal conversionRate;
 		private bool isSystemCurrency;
 		private string description;
-		private string tableName;
+		private string tableName = "SupplierCurrency";
 		
 		#endregion
 		
