@@ -11,7 +11,7 @@ namespace BRARENIA.Entities
 		///<summary>
 		/// Overloaded Constructor.
 		///</summary>
-		public FaultTypeFaultCauseGroupComparer() { }
+		public FaultTypeFaultCauseGroupComparer() { whichComparison = FaultTypeFaultCauseGroupColumn.Id; }
 			
 		///<summary>
 		/// Overloaded Constructor. Specifies which <see cref="FaultTypeFaultCauseGroupColumn"/> on which to make comparisons.
