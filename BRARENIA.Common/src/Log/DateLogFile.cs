@@ -421,12 +421,6 @@ namespace BRARENIA.Common.Log
 		{
 			this.Close();
 
-			if (this.m_FlushTimer != null)
-			{
-				this.m_FlushTimer.Dispose();
-				this.m_FlushTimer = null;
-			}
-
 			if (this._streamWriter != null)
 			{
 				this._streamWriter.Dispose();
