@@ -188,8 +188,7 @@ namespace BRARENIA.Entities
 		{
 			get
 			{
-				const string tableColumns = "SMTPServerName,  SMTPServerPortNr, SMTPServerEnableSSL, DefaultSenderAccount, DefaultAccountPassword, DefaultGlobalRecepient, EmailOnNewFault, EmailOnFinishedActivity, EmailOnFinishedFault, EmailOnChangedExpectedFinishDate";
-				return tableColumns.Split(new char[] { ',', ' ' }, StringSplitOptions.RemoveEmptyEntries);
+				return new string[] { "SMTPServerName", "SMTPServerPortNr", "SMTPServerEnableSSL", "DefaultSenderAccount", "DefaultAccountPassword", "DefaultGlobalRecepient", "EmailOnNewFault", "EmailOnFinishedActivity", "EmailOnFinishedFault", "EmailOnChangedExpectedFinishDate" };
 			}
 		}
 		#endregion
