@@ -163,6 +163,7 @@ namespace BRARENIA.Common.Utilities
                         numOfColumns++;
                     }
                 }
+                if (numOfColumns == 0) continue;
                 //new column width to fill out the grid view
                 newColumnWidth = Convert.ToInt32(gridWidth / numOfColumns);
                 //loop thru the columns and adjust column size
@@ -207,6 +208,7 @@ namespace BRARENIA.Common.Utilities
                         numOfColumns++;
                     }
                 }
+                if (numOfColumns == 0) return;
                 //new column width to fill out the grid view
                 newColumnWidth = Convert.ToInt32((gridWidth - buttonWidth) / numOfColumns);
                 //loop thru the visible columns and adjust column size

@@ -26,7 +26,7 @@ namespace BRARENIA.Tests.Common
 			DataGridView even = Grid(300, "a", "b", "c");
 			DataGridView odd = Grid(302, "a", "b", "c");
 
-			ControlUtility.AdjustColumnSizeToFillGrid(even, odd);
+			ControlUtility.AdjustColumnSizeToFillGrid(Grid(300), even, odd);
 
 			Assert.Equal(new[] { 100, 100, 99 }, new[] { even.Columns[0].Width, even.Columns[1].Width, even.Columns[2].Width });
 			Assert.Equal(new[] { 100, 100, 101 }, new[] { odd.Columns[0].Width, odd.Columns[1].Width, odd.Columns[2].Width });
@@ -39,6 +39,7 @@ namespace BRARENIA.Tests.Common
 			grid.Columns.Add(new DataGridViewButtonColumn { Name = "open", Width = 50 });
 
 			ControlUtility.AdjustColumnSizeToFillAttachmentGrid(grid);
+			ControlUtility.AdjustColumnSizeToFillAttachmentGrid(Grid(250));
 
 			Assert.Equal(new[] { 100, 99, 50 }, new[] { grid.Columns[0].Width, grid.Columns[1].Width, grid.Columns[2].Width });
 		}
