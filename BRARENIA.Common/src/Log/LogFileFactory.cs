@@ -180,8 +180,8 @@ namespace BRARENIA.Common.Log
             // based on original file name create log file name
             string updatedTimeBasedFileName = CreateLogFileName(logFileName, dateFormatString);
 
-            // see if they are same
-            if (updatedTimeBasedFileName != currentFileName)
+            // see if they are same; a job based file keeps the name it was started with
+            if (dateFormatString != m_JobDateFormatString && updatedTimeBasedFileName != currentFileName)
             {
                 // lock exclusively
                 m_Lock.AcquireWriterLock(-1);

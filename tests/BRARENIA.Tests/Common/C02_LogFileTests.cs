@@ -121,6 +121,8 @@ namespace BRARENIA.Tests.Common
 
 			Assert.Equal("failed\r\n", ReadShared(error.FileName));
 			Assert.Matches(new Regex(@"job-\d\d-\d\d-\d{4} \d\d\.\d\d\.\d\d\.\d{3}\.log$"), job.FileName);
+			Thread.Sleep(5);
+			Assert.Same(job, LogFileFactory.Instance.GetJobBasedErrorLogFile(_folder.File("job.log")));
 			StringWriter listing = new StringWriter();
 			LogFileFactory.Instance.Print(listing);
 			Assert.Contains("Data: " + error.FileName, listing.ToString());
