@@ -34,7 +34,7 @@ namespace BRARENIA.Entities
         private string _checklistTemplateDescription = default(string);
         private int _ordinance = default(int);
 
-		private string tableName;
+		private string tableName = "ChecklistTemplateItem";
 		
 		private bool isDirty;
 		private bool isNew;

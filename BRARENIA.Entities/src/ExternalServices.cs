@@ -43,7 +43,7 @@ namespace BRARENIA.Entities
 		private int? activityFaultID;
 		
 		private int? taskExternalServiceId;
-		private string tableName;
+		private string tableName = "ExternalServices";
 
 		private bool isDirty = false;
 		private bool isNew = false;

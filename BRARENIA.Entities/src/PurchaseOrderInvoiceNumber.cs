@@ -16,7 +16,7 @@ namespace BRARENIA.Entities
 		private int _InvoiceNumberPOID;
 		private string _InvoiceNumber;
 		
-		private  string tableName;
+		private  string tableName = "PurchaseOrderInvoiceNumber";
 		private bool isDirty, isNew, isDeleted, isValid;
 		private EntityState entityState;
 		private TList<PurchaseOrderInvoiceNumber> parentCollection;

@@ -32,7 +32,7 @@ namespace BRARENIA.Entities
 		private string _serviceTypeDescription;
 
 
-		private string tableName;
+		private string tableName = "ServiceType";
 
 		private bool isDirty;
 

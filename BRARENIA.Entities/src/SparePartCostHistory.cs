@@ -36,7 +36,7 @@ namespace BRARENIA.Entities
 		private System.Nullable<DateTime> costHistoryDate;
 		private System.Nullable<Decimal> costPrice;
 		private int sparePartId;
-		private string tableName;
+		private string tableName = "SparePartCostHistory";
 
 		#endregion
 
@@ -155,13 +155,12 @@ namespace BRARENIA.Entities
 		{
 			get
 			{
-				// Returns one string holding all four names separated by commas, in the same order
-				// as the properties above.
+				// The four names in the same order as the properties above.
 				return new string[] {
-				" CostHistoryID, "+
-				" CostHistoryDate," +
-				" CostPrice," +
-				" SparePartId "};
+				"CostHistoryID",
+				"CostHistoryDate",
+				"CostPrice",
+				"SparePartId"};
 			}
 		}
 

@@ -123,6 +123,8 @@ namespace BRARENIA.Tests.Entities
         {
             Assert.Equal(new[] { "ServiceTypeID", "ServiceTypeName", "ServiceTypeDescription" }, new ServiceType().TableColumns);
             Assert.Equal(5, new SupplierCurrency().TableColumns.Length);
+            Assert.Equal(new[] { "CostHistoryID", "CostHistoryDate", "CostPrice", "SparePartId" }, new SparePartCostHistory().TableColumns);
+            Assert.Equal("SparePartCostHistory", new SparePartCostHistory().TableName);
             TList<PurchaseOrderInvoiceNumber> invoices = new TList<PurchaseOrderInvoiceNumber> { new PurchaseOrderInvoiceNumber() };
             Assert.Same(invoices, invoices[0].ParentCollection);
             Assert.Throws<NotSupportedException>(() => new ChecklistItem().Tag);
